@@ -1,0 +1,583 @@
+namespace ZENVANIX {
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// COM interface for one regeneration method. The member order and DispIds must match the type
+    /// library exactly, since a dual interface is called through its vtable by position as well as
+    /// through IDispatch by id.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComImport ()
+        , System.Runtime.InteropServices.Guid ("6A481113-E531-11CF-A115-00A024158DAF")
+        , System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
+    ]
+    public interface RegenMethod {
+        
+        /// <summary>
+        /// Every interface here places Application first at DispId 0x60020000, keeping the same
+        /// vtable position throughout.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x60020000)
+        ]
+        IApplication Application {
+            [
+                System.Runtime.InteropServices.DispId (0x60020000)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020001)
+        ]
+        RegenMethod BasedOn {
+            // TypeLibFunc value 65 is FRestricted together with FHidden (1 + 64). The member stays
+            // in the vtable but is kept out of browsers and scripting hosts.
+            [
+                System.Runtime.InteropServices.DispId (0x60020001)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020002)
+        ]
+        string Description {
+            [
+                System.Runtime.InteropServices.DispId (0x60020002)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020003)
+        ]
+        short Detail {
+            [
+                System.Runtime.InteropServices.DispId (0x60020003)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            // The In attribute makes the setter's value one-way from caller to COM; the accessor
+            // keeps the same DispId as the getter, as a COM put property requires.
+            [
+                System.Runtime.InteropServices.DispId (0x60020003)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        /// <summary>
+        /// DispId 0x60020004 is skipped between Detail and Index, so ids are not contiguous; never
+        /// infer a DispId from the member's position in the list.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x60020005)
+        ]
+        int Index {
+            [
+                System.Runtime.InteropServices.DispId (0x60020005)
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020006)
+        ]
+        string Name {
+            [
+                System.Runtime.InteropServices.DispId (0x60020006)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Marshaled as IDispatch rather than a typed interface, so the parent's type is only known
+        /// at run time and late binding is needed to use it.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x60020007)
+        ]
+        object Parent {
+            [
+                System.Runtime.InteropServices.DispId (0x60020007)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020008)
+        ]
+        Properties Properties {
+            [
+                System.Runtime.InteropServices.DispId (0x60020008)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// IndexerName renames the generated accessor to get_PropertyPage so it matches the COM
+        /// property name under DispId 0x60020009; changing or removing the attribute would break
+        /// the vtable and dispatch binding.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x60020009)
+            , System.Runtime.CompilerServices.IndexerName("PropertyPage")
+        ]
+        string this[
+                    [System.Runtime.InteropServices.In()]
+                    int Index]
+        {
+            
+            [
+                System.Runtime.InteropServices.DispId (0x60020009)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Number of entries reachable through the PropertyPage indexer.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x6002000A)
+        ]
+        int PropertyPageCount {
+            [
+                System.Runtime.InteropServices.DispId (0x6002000A)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x6002000B)
+        ]
+        ZENVANIX.VelrilinRegenMethodType Type {
+            [
+                System.Runtime.InteropServices.DispId (0x6002000B)
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Declared as a plain method with SpecialName rather than a second indexer, because C#
+        /// allows only one indexer per type and the PropertyPage indexer already holds that slot;
+        /// callers reach the wizard list as get_Wizard(i).
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x6002000C)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+        ]
+        [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.SpecialName]
+        string get_Wizard(
+                    [System.Runtime.InteropServices.In()]
+                    int Index);
+        
+        /// <summary>
+        /// Number of entries reachable through get_Wizard.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x6002000D)
+        ]
+        int WizardCount {
+            [
+                System.Runtime.InteropServices.DispId (0x6002000D)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Restricted, as _FindIndex and _ObjectFromID on the collection are. Those two members
+        /// take a TableEntryID argument of the same int type.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x6002000E)
+        ]
+        int _TableEntryID {
+            [
+                System.Runtime.InteropServices.DispId (0x6002000E)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Restricted and hidden, unlike ScaleSystem.Delete, which carries no TypeLibFunc flags.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x6002000F)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void Delete();
+        
+        [
+            System.Runtime.InteropServices.DispId (0x60020010)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [return: System.Runtime.InteropServices.ComAliasName("ZENVANIX.VELRILIN_BOOL")]
+        bool RunPropertyPage(
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+                    [System.Runtime.InteropServices.In()]
+                    Graphics Objects, 
+                    [System.Runtime.InteropServices.Optional()]
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+                    [System.Runtime.InteropServices.In()]
+                    ref object Index);
+        
+        [
+            System.Runtime.InteropServices.DispId (0x60020011)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [return: System.Runtime.InteropServices.ComAliasName("ZENVANIX.VELRILIN_BOOL")]
+        bool RunWizard(
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+                    [System.Runtime.InteropServices.In()]
+                    Graphics Objects, 
+                    [System.Runtime.InteropServices.Optional()]
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+                    [System.Runtime.InteropServices.In()]
+                    ref object Name);
+    }
+    
+    /// <summary>
+    /// Collection of regeneration methods. It inherits IEnumerable so foreach binds to
+    /// GetEnumerator, which keeps the COM new-enum id of -4.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComImport ()
+        , System.Runtime.InteropServices.Guid ("6A481114-E531-11CF-A115-00A024158DAF")
+        , System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
+    ]
+    public interface RegenMethods : System.Collections.IEnumerable {
+        
+        [
+            System.Runtime.InteropServices.DispId (0x60020000)
+        ]
+        IApplication Application {
+            [
+                System.Runtime.InteropServices.DispId (0x60020000)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020001)
+        ]
+        int Count {
+            [
+                System.Runtime.InteropServices.DispId (0x60020001)
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// DispId 0 marks this indexer as the default member, so late-bound callers can write
+        /// collection(index). Index is passed as a VARIANT, so both a number and a name string
+        /// marshal through it.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0)
+        ]
+        RegenMethod this[
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+                    [System.Runtime.InteropServices.In()]
+                    object Index]
+        {
+            
+            [
+                System.Runtime.InteropServices.DispId (0)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020003)
+        ]
+        object Parent {
+            [
+                System.Runtime.InteropServices.DispId (0x60020003)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// The custom marshaler turns the COM IEnumVARIANT returned by DISPID_NEWENUM (-4) into a
+        /// .NET IEnumerator, so foreach over RegenMethods works; without it the call would hand
+        /// back a raw COM pointer that IEnumerable consumers cannot use.
+        /// </summary>
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [
+            System.Runtime.InteropServices.DispId (-4)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        System.Collections.IEnumerator GetEnumerator();
+        
+        [
+            System.Runtime.InteropServices.DispId (0x60020005)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void Add(
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+                    [System.Runtime.InteropServices.In()]
+                    string Filename, 
+                    [System.Runtime.InteropServices.Optional()]
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+                    [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()]
+                    ref object RegensAdded);
+        
+        /// <summary>
+        /// TypeLibFunc value 1 is FRestricted: this member is hidden from scripting clients but
+        /// still sits in its vtable slot, so it must not be removed or reordered even if unused.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x60020006)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        int _FindIndex(
+                    [System.Runtime.InteropServices.In()]
+                    int TableEntryID);
+        
+        [
+            System.Runtime.InteropServices.DispId (0x60020007)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+        ]
+        [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        RegenMethod _ObjectFromID(
+                    [System.Runtime.InteropServices.In()]
+                    int TableEntryID);
+    }
+    
+    /// <summary>
+    /// Hidden and restricted in the type library, so scripting hosts do not list it, but it stays
+    /// callable from .NET through this declaration.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComImport ()
+        , System.Runtime.InteropServices.Guid ("6A481130-E531-11CF-A115-00A024158DAF")
+        , System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
+    ]
+    public interface ScaleSystem {
+        
+        [
+            System.Runtime.InteropServices.DispId (0x60020000)
+        ]
+        IApplication Application {
+            [
+                System.Runtime.InteropServices.DispId (0x60020000)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020001)
+        ]
+        int Count {
+            [
+                System.Runtime.InteropServices.DispId (0x60020001)
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020002)
+        ]
+        int Index {
+            [
+                System.Runtime.InteropServices.DispId (0x60020002)
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Default member of ScaleSystem, taking a VARIANT index like the collection indexers; it
+        /// returns a string entry rather than an object.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0)
+        ]
+        string this[
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+                    [System.Runtime.InteropServices.In()]
+                    object Index]
+        {
+            
+            [
+                System.Runtime.InteropServices.DispId (0)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020004)
+        ]
+        string Name {
+            [
+                System.Runtime.InteropServices.DispId (0x60020004)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020005)
+        ]
+        object Parent {
+            [
+                System.Runtime.InteropServices.DispId (0x60020005)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020006)
+        ]
+        int _TableEntryID {
+            [
+                System.Runtime.InteropServices.DispId (0x60020006)
+                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Deletes this scale system from the drawing; afterwards, items in the ScaleSystems
+        /// collection may be numbered differently.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0x60020007)
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void Delete();
+    }
+    
+    /// <summary>
+    /// Collection of ScaleSystem objects, hidden and restricted like its element type.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComImport ()
+        , System.Runtime.InteropServices.Guid ("6A481131-E531-11CF-A115-00A024158DAF")
+        , System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
+    ]
+    public interface ScaleSystems : System.Collections.IEnumerable {
+        
+        [
+            System.Runtime.InteropServices.DispId (0x60020000)
+        ]
+        IApplication Application {
+            [
+                System.Runtime.InteropServices.DispId (0x60020000)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020001)
+        ]
+        int Count {
+            [
+                System.Runtime.InteropServices.DispId (0x60020001)
+            ]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Default member of the collection; the VARIANT index accepts either a position or a name.
+        /// </summary>
+        [
+            System.Runtime.InteropServices.DispId (0)
+        ]
+        ScaleSystem this[
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+                    [System.Runtime.InteropServices.In()]
+                    object Index]
+        {
+            
+            [
+                System.Runtime.InteropServices.DispId (0)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        [
+            System.Runtime.InteropServices.DispId (0x60020003)
+        ]
+        object Parent {
+            [
+                System.Runtime.InteropServices.DispId (0x60020003)
+            ]
+            [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Same enumerator bridge as on RegenMethods: DISPID -4 is the standard COM new-enum id,
+        /// and the marshaler adapts IEnumVARIANT so foreach over ScaleSystems yields ScaleSystem
+        /// objects.
+        /// </summary>
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [
+            System.Runtime.InteropServices.DispId (-4)
+            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+        ]
+        [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        System.Collections.IEnumerator GetEnumerator();
+    }
+}

@@ -1,0 +1,16 @@
+namespace ZENVANIX
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Only Duplicate is declared here; it returns a separate grid through the IGrid interface.
+    /// </summary>
+    [ComImport, Guid("6A481807-E531-11CF-A115-00A024158DAF"), TypeLibType(530), ClassInterface((short) 0)]
+    public class XGridClass : IGrid, XGrid
+    {
+        [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IGrid Duplicate();
+    }
+}
