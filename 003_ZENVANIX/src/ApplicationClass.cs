@@ -181,5 +181,44 @@ namespace ZENVANIX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020074)]
         public virtual extern int GetProcessId();
+        /// <summary>
+        /// The IAppEvents_Event events; the runtime joins their handlers to the server's connection point.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_BeforeExitEventHandler BeforeExit;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingNewEventHandler DrawingNew;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingOpenEventHandler DrawingOpen;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingActivateEventHandler DrawingActivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingDeactivateEventHandler DrawingDeactivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingBeforeCloseEventHandler DrawingBeforeClose;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingBeforeSaveEventHandler DrawingBeforeSave;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_MouseDownEventHandler MouseDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_MouseUpEventHandler MouseUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_MouseMoveEventHandler MouseMove;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_BeforeDoubleClickEventHandler BeforeDoubleClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_BeforeRightClickEventHandler BeforeRightClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_CommandBarControlHitEventHandler CommandBarControlHit;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_CommandBarControlStatusEventHandler CommandBarControlStatus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_RunToolEventHandler RunTool;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_CommandBarControlDoneEventHandler CommandBarControlDone;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DropEventHandler Drop;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingAfterSaveEventHandler DrawingAfterSave;
     }
 }

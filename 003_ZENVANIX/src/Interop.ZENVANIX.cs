@@ -356,5 +356,42 @@ namespace ZENVANIX {
         [DispId(0x60030041)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern VelrilinEditContentModeType FinishEditContent();
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_BeforeExitEventHandler BeforeExit;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingNewEventHandler DrawingNew;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingOpenEventHandler DrawingOpen;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingActivateEventHandler DrawingActivate;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingDeactivateEventHandler DrawingDeactivate;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingBeforeCloseEventHandler DrawingBeforeClose;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingBeforeSaveEventHandler DrawingBeforeSave;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_MouseDownEventHandler MouseDown;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_MouseUpEventHandler MouseUp;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_MouseMoveEventHandler MouseMove;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_BeforeDoubleClickEventHandler BeforeDoubleClick;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_BeforeRightClickEventHandler BeforeRightClick;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_CommandBarControlHitEventHandler CommandBarControlHit;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_CommandBarControlStatusEventHandler CommandBarControlStatus;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_RunToolEventHandler RunTool;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_CommandBarControlDoneEventHandler CommandBarControlDone;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DropEventHandler Drop;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAppEvents_DrawingAfterSaveEventHandler DrawingAfterSave;
     }
 }
