@@ -13,16 +13,16 @@ namespace GarXface
 	{
 
 		/// <summary>
-		/// Allocates a 20-byte unmanaged block and builds the native route in it; this instance
+		/// Allocates an unmanaged block and builds the native route in it; this instance
 		/// owns the block and Dispose frees it.
 		/// </summary>
 		public Route()
 		{
 			unsafe
 			{
-				// The 20-byte size must match the native route layout, since Create builds the
-				// object in place inside this block.
-				m_pRte = (GarXface4.Route*)Marshal.AllocHGlobal(20).ToPointer();
+				// The block must hold the native route layout, since Create builds the object in
+				// place inside it.
+				m_pRte = (GarXface4.Route*)Marshal.AllocHGlobal(sizeof(GarXface4.Route)).ToPointer();
 				try
 				{
 					// If Create throws, the raw block is freed here before rethrowing, so a failed
@@ -151,8 +151,7 @@ namespace GarXface
 		{
 			unsafe
 			{
-				// Copies from the argument into this route, so the data flows from other to this
-				// one.
+				// Copies this route into the argument, so the data flows from this one to other.
 				other.m_pRte->CopyTo(this.m_pRte);
 			}
 		}

@@ -42,7 +42,7 @@ namespace GarXface
 		{
 			unsafe
 			{
-				// Data flows from the argument into this lap.
+				// Data flows from this lap into the argument.
 				other.m_pLapData->CopyTo(this.m_pLapData);
 			}
 		}
@@ -353,7 +353,7 @@ namespace GarXface
 			{
 				unsafe
 				{
-					m_pLapData->track_index = (int)value;
+					m_pLapData->trigger_method = (int)value;
 				}
 			}
 		}

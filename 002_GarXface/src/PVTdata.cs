@@ -87,7 +87,7 @@ namespace GarXface
 				{
 					// Reinterprets the fix as a position, which relies on latitude and longitude
 					// sitting at the same offsets at the start of both native structures.
-					return GarXface4.Position.semicirclesToDegrees( ( (GarXface4.Position*)m_pPVT )->lat );
+					return GarXface4.WGS84.semicirclesToDegrees( ( (GarXface4.Position*)m_pPVT )->lat );
 				}
 			}
 		}
@@ -98,7 +98,7 @@ namespace GarXface
 				unsafe
 				{
 					// Longitude is read through the same position reinterpretation as Latitude.
-					return GarXface4.Position.semicirclesToDegrees( ( (GarXface4.Position*)m_pPVT )->lon );
+					return GarXface4.WGS84.semicirclesToDegrees( ( (GarXface4.Position*)m_pPVT )->lon );
 				}
 			}
 		}

@@ -42,8 +42,7 @@ namespace GarXface
 		{
 			unsafe
 			{
-				// Data flows from the argument into this run, the reverse of what the name
-				// suggests.
+				// Data flows from this run into the argument.
 				other.m_pLapData->CopyTo(this.m_pLapData);
 			}
 		}
