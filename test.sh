@@ -3,7 +3,9 @@
 set -eu
 cd "$(dirname "$0")"
 dotnet build GarXface.sln -nologo -v quiet
+gcc -shared -fPIC -O2 -o stubs/ptymodem/ptymodem.so stubs/ptymodem/ptymodem.c -ldl
 export MONO_IOMAP=all
+export LD_PRELOAD=$PWD/stubs/ptymodem/ptymodem.so
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow | tee /tmp/xunit.out
