@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using GarXface;
 using GarXface.Devices;
 using GarXface.Exceptions;
+using GarXface.Math;
 
 namespace GpsConsole
 {
@@ -31,6 +32,7 @@ namespace GpsConsole
 					gps.Open(device);
 					gps.RxUnitID();
 					Console.WriteLine(device.Name + ": " + gps.ProductData.Description + ", unit ID " + gps.UnitID);
+					Print(gps);
 				}
 				catch (GxException ex)
 				{
@@ -38,6 +40,46 @@ namespace GpsConsole
 				}
 				gps.Close();
 			}
+		}
+
+		// Receives and prints the unit's routes, track logs, laps, runs, categories and one fix.
+		public static void Print(Gps gps)
+		{
+			gps.RxRoutes();
+			foreach (Route route in gps.Routes)
+			{
+				Console.WriteLine("  Route " + route.Number + ": " + route);
+				foreach (Waypoint waypoint in route.Waypoints)
+					Console.WriteLine("    " + waypoint.Identifier + " " + Degrees(waypoint.Latitude, waypoint.Longitude) + " " + waypoint.Comment);
+			}
+			gps.RxTrackLogs();
+			foreach (TrackLog track in gps.TrackLogs)
+				Console.WriteLine("  Track log: " + track.Name);
+			gps.RxLaps();
+			foreach (LapData lap in gps.Laps)
+				Console.WriteLine("  Lap " + lap.Index + ": " + lap.TotalTime + " s, " + lap.Distance + " m, from " + Degrees(lap.BeginLatitude, lap.BeginLongitude) + " to " + Degrees(lap.EndLatitude, lap.EndLongitude));
+			try
+			{
+				gps.RxRuns();
+				foreach (RunData run in gps.Runs)
+					Console.WriteLine("  Run: track " + run.TrackIndex + ", laps " + run.FirstLapIndex + " to " + run.LastLapIndex + ", " + run.SportType + ", " + run.ProgramType);
+			}
+			catch (GxException ex)
+			{
+				// A run's packet id (990) does not fit the serial link's one byte.
+				Console.WriteLine("  Runs: " + ex.Message);
+			}
+			gps.RxWaypointCategories();
+			foreach (string category in gps.WaypointCategories)
+				Console.WriteLine("  Category: " + category);
+			gps.RxPVTdata();
+			PVTdata fix = gps.PVTdata;
+			Console.WriteLine("  Fix: " + fix.Latitude.ToString("F5") + ", " + fix.Longitude.ToString("F5") + ", altitude " + fix.Altitude + " m, " + fix.FixType);
+		}
+
+		private static string Degrees(int latitude, int longitude)
+		{
+			return WGS84.semicirclesToDegrees(latitude).ToString("F5") + ", " + WGS84.semicirclesToDegrees(longitude).ToString("F5");
 		}
 	}
 }

@@ -89,11 +89,78 @@ namespace Stubs.GpsUnit
 			if (id != Command_Data || body.Length < 2)
 				return;
 			ushort command = BitConverter.ToUInt16(body, 0);
+			var packets = new List<Tuple<ushort, byte[]>>();
 			switch (command)
 			{
 				case Transfer_Unit_ID:
 					Send(Unit_ID, new Writer().U32(Value("unit_id")).Bytes());
+					return;
+				case Start_Pvt_Data:
+					SendFixes();
+					return;
+				case Transfer_Rte:
+					string[] previous = null;
+					foreach (string[] r in Rows("route", "waypoint"))
+					{
+						if (r[0] == "route")
+						{
+							packets.Add(Tuple.Create(Rte_Hdr, new Writer().U8(r[1]).Chars(r[2], 20).Bytes()));
+							previous = null;
+							continue;
+						}
+						if (previous != null)
+							packets.Add(Tuple.Create(Rte_Link_Data, new Writer().U16("0").Chars("", 18).Str("").Bytes()));
+						packets.Add(Tuple.Create(Rte_Wpt_Data, new Writer().Chars(r[1], 6).Semi(r[2]).Semi(r[3]).U32("0").Chars(r[4], 40).Bytes()));
+						previous = r;
+					}
 					break;
+				case Transfer_Trk:
+					bool first = true;
+					foreach (string[] t in Rows("track", "trackpoint"))
+					{
+						if (t[0] == "track")
+							packets.Add(Tuple.Create(Trk_Hdr, new Writer().U8(1).U8(255).Str(t[1]).Bytes()));
+						else
+							packets.Add(Tuple.Create(Trk_Data, new Writer().Semi(t[1]).Semi(t[2]).U32(t[3]).F32(t[4]).F32("1e25").U8(first ? 1 : 0).Bytes()));
+						first = t[0] == "track";
+					}
+					break;
+				case Transfer_Laps:
+					foreach (string[] l in Rows("lap"))
+						packets.Add(Tuple.Create(Lap, new Writer().U16(l[1]).U16("0").U32(l[2]).U32(l[3]).F32(l[4]).F32(l[5]).Semi(l[6]).Semi(l[7])
+							.Semi(l[8]).Semi(l[9]).U16(l[10]).U8(l[11]).U8(l[12]).U8(l[13]).U8(l[14]).U8(l[15]).Bytes()));
+					break;
+				case Transfer_Runs:
+					foreach (string[] r in Rows("run"))
+						packets.Add(Tuple.Create(Run, new Writer().U32(r[1]).U32(r[2]).U32(r[3]).U8(r[4]).U8(r[5]).U8(r[6]).U8(0).U32(r[7]).F32(r[8]).Bytes()));
+					break;
+				case Transfer_Wpt_Cats:
+					foreach (string[] c in Rows("category"))
+						packets.Add(Tuple.Create(Wpt_Cat, new Writer().Chars(c[1], 17).Bytes()));
+					break;
+				default:
+					return;
+			}
+			// A transfer named by cut_transfer stops halfway, as a unit cut off would.
+			bool cut = Value("cut_transfer") == command.ToString(CultureInfo.InvariantCulture);
+			Send(Records, BitConverter.GetBytes((ushort)packets.Count));
+			foreach (var packet in packets.Take(cut ? packets.Count / 2 : packets.Count))
+				Send(packet.Item1, packet.Item2);
+			if (!cut)
+				Send(Xfer_Cmplt, BitConverter.GetBytes(command));
+		}
+
+		// Sends the fix about once a second until the host sends Stop_Pvt_Data.
+		static void SendFixes()
+		{
+			string[] f = Rows("pvt").First();
+			while (true)
+			{
+				Send(Pvt_Data, new Writer().F32(f[1]).F32(f[2]).F32(f[3]).F32(f[4]).U16(f[5]).F64(double.Parse(f[6], CultureInfo.InvariantCulture))
+					.Rad(f[7]).Rad(f[8]).F32(f[9]).F32(f[10]).F32(f[11]).F32(f[12]).S16(f[13]).U32(f[14]).Bytes());
+				Tuple<ushort, byte[]> packet = NextPacket(1000);
+				if (packet != null && packet.Item1 == Command_Data && BitConverter.ToUInt16(packet.Item2, 0) == Stop_Pvt_Data)
+					return;
 			}
 		}
 
@@ -257,7 +324,7 @@ namespace Stubs.GpsUnit
 			public Writer F32(string v) { return Put(BitConverter.GetBytes(float.Parse(v, CultureInfo.InvariantCulture))); }
 			public Writer F64(double v) { return Put(BitConverter.GetBytes(v)); }
 			public Writer Str(string v) { Put(Encoding.ASCII.GetBytes(v ?? "")); return U8(0); }
-			public Writer Chars(string v, int size) { return Put(Encoding.ASCII.GetBytes((v ?? "").PadRight(size, ' ').Substring(0, size))); }
+			public Writer Chars(string v, int size) { return Put(Encoding.ASCII.GetBytes((v ?? "").PadRight(size, '\0').Substring(0, size))); }
 			// Degrees as semicircles.
 			public Writer Semi(string v) { return Put(BitConverter.GetBytes((int)Math.Round(double.Parse(v, CultureInfo.InvariantCulture) * 2147483648.0 / 180.0))); }
 			// Degrees as radians.

@@ -121,6 +121,12 @@ namespace GarXface.Devices
 			{
 				Write(id, data);
 				Packet reply = ReadChecked();
+				// A packet the unit sent before it took this one is acknowledged and passed over.
+				for (int j = 0; j < Tries && reply.Id != Ack && reply.Id != Nak; j++)
+				{
+					Write(Ack, new byte[] { (byte)reply.Id, 0 });
+					reply = ReadChecked();
+				}
 				if (reply.Id == Ack)
 					return;
 				if (reply.Id != Nak)
