@@ -42,8 +42,28 @@ namespace GpsConsole
 			}
 		}
 
-		// Receives and prints the unit's routes, track logs, laps, runs, categories and one fix.
+		// Each transfer receives one kind of the unit's data and prints it.
+		public static readonly Action<Gps>[] Transfers = { Routes, TrackLogs, Laps, Runs, Categories, Fix };
+
+		// Receives and prints the unit's routes, track logs, laps, runs, categories and one fix; a
+		// transfer that fails is reported and the next one goes on.
 		public static void Print(Gps gps)
+		{
+			foreach (Action<Gps> transfer in Transfers)
+			{
+				try
+				{
+					transfer(gps);
+				}
+				catch (GxException ex)
+				{
+					// A run's packet id (990) does not fit the serial link's one byte, for one.
+					Console.WriteLine("  " + transfer.Method.Name + ": " + ex.Message);
+				}
+			}
+		}
+
+		private static void Routes(Gps gps)
 		{
 			gps.RxRoutes();
 			foreach (Route route in gps.Routes)
@@ -52,26 +72,38 @@ namespace GpsConsole
 				foreach (Waypoint waypoint in route.Waypoints)
 					Console.WriteLine("    " + waypoint.Identifier + " " + Degrees(waypoint.Latitude, waypoint.Longitude) + " " + waypoint.Comment);
 			}
+		}
+
+		private static void TrackLogs(Gps gps)
+		{
 			gps.RxTrackLogs();
 			foreach (TrackLog track in gps.TrackLogs)
 				Console.WriteLine("  Track log: " + track.Name);
+		}
+
+		private static void Laps(Gps gps)
+		{
 			gps.RxLaps();
 			foreach (LapData lap in gps.Laps)
 				Console.WriteLine("  Lap " + lap.Index + ": " + lap.TotalTime + " s, " + lap.Distance + " m, from " + Degrees(lap.BeginLatitude, lap.BeginLongitude) + " to " + Degrees(lap.EndLatitude, lap.EndLongitude));
-			try
-			{
-				gps.RxRuns();
-				foreach (RunData run in gps.Runs)
-					Console.WriteLine("  Run: track " + run.TrackIndex + ", laps " + run.FirstLapIndex + " to " + run.LastLapIndex + ", " + run.SportType + ", " + run.ProgramType);
-			}
-			catch (GxException ex)
-			{
-				// A run's packet id (990) does not fit the serial link's one byte.
-				Console.WriteLine("  Runs: " + ex.Message);
-			}
+		}
+
+		private static void Runs(Gps gps)
+		{
+			gps.RxRuns();
+			foreach (RunData run in gps.Runs)
+				Console.WriteLine("  Run: track " + run.TrackIndex + ", laps " + run.FirstLapIndex + " to " + run.LastLapIndex + ", " + run.SportType + ", " + run.ProgramType);
+		}
+
+		private static void Categories(Gps gps)
+		{
 			gps.RxWaypointCategories();
 			foreach (string category in gps.WaypointCategories)
 				Console.WriteLine("  Category: " + category);
+		}
+
+		private static void Fix(Gps gps)
+		{
 			gps.RxPVTdata();
 			PVTdata fix = gps.PVTdata;
 			Console.WriteLine("  Fix: " + fix.Latitude.ToString("F5") + ", " + fix.Longitude.ToString("F5") + ", altitude " + fix.Altitude + " m, " + fix.FixType);

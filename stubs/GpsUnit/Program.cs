@@ -279,10 +279,13 @@ namespace Stubs.GpsUnit
 			return packet;
 		}
 
+		// Writes to the host; the serial link takes as long as 9600 baud (960 bytes a second) would.
 		static void Write(byte[] bytes)
 		{
 			output.Write(bytes, 0, bytes.Length);
 			output.Flush();
+			if (!usb)
+				Thread.Sleep(bytes.Length * 1000 / 960);
 		}
 
 		// A byte from the host; -1 where none comes within the timeout.
