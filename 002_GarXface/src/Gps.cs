@@ -148,38 +148,29 @@ namespace GarXface
 		{
 			unsafe
 			{
-				GarXface4.RouteList list = default(GarXface4.RouteList);
 				GarXface4.Route* route = null;
-				try
+				Receive(ref *m_routes, Cmnd_Transfer_Rte, (ref GarXface4.RouteList list, Devices.Packet packet) =>
 				{
-					foreach (Devices.Packet packet in Transfer(Cmnd_Transfer_Rte))
+					byte[] d = packet.Data;
+					if (packet.Id == Pid_Rte_Hdr && d.Length >= 1)
 					{
-						byte[] d = packet.Data;
-						if (packet.Id == Pid_Rte_Hdr && d.Length >= 1)
-						{
-							route = list.AppendNew();
-							route->rte_number = d[0];
-							fixed (byte* text = Text(d, 1, 20))
-								route->SetComment((sbyte*)text);
-						}
-						else if (packet.Id == Pid_Rte_Wpt_Data && route != null && d.Length >= 18)
-						{
-							GarXface4.Waypoint* waypoint = route->waypoint_list.AppendNew();
-							fixed (byte* text = Text(d, 0, 6))
-								waypoint->SetIdent((sbyte*)text);
-							waypoint->posn = ReadPosition(d, 6);
-							fixed (byte* text = Text(d, 18, 40))
-								waypoint->SetComment((sbyte*)text);
-						}
-						else if (packet.Id != Pid_Rte_Link_Data || route == null)
-							throw Malformed(packet);
+						route = list.AppendNew();
+						route->rte_number = d[0];
+						fixed (byte* text = Text(d, 1, 20))
+							route->SetComment((sbyte*)text);
 					}
-					Swap(ref *m_routes, ref list);
-				}
-				finally
-				{
-					list.Free();
-				}
+					else if (packet.Id == Pid_Rte_Wpt_Data && route != null && d.Length >= 18)
+					{
+						GarXface4.Waypoint* waypoint = route->waypoint_list.AppendNew();
+						fixed (byte* text = Text(d, 0, 6))
+							waypoint->SetIdent((sbyte*)text);
+						waypoint->posn = ReadPosition(d, 6);
+						fixed (byte* text = Text(d, 18, 40))
+							waypoint->SetComment((sbyte*)text);
+					}
+					else if (packet.Id != Pid_Rte_Link_Data || route == null)
+						throw Malformed(packet);
+				});
 			}
 		}
 
@@ -198,25 +189,16 @@ namespace GarXface
 		{
 			unsafe
 			{
-				GarXface4.TrackLogList list = default(GarXface4.TrackLogList);
-				try
+				Receive(ref *m_trackLogs, Cmnd_Transfer_Trk, (ref GarXface4.TrackLogList list, Devices.Packet packet) =>
 				{
-					foreach (Devices.Packet packet in Transfer(Cmnd_Transfer_Trk))
+					if (packet.Id == Pid_Trk_Hdr && packet.Data.Length >= 2)
 					{
-						if (packet.Id == Pid_Trk_Hdr && packet.Data.Length >= 2)
-						{
-							fixed (byte* text = Text(packet.Data, 2, packet.Data.Length - 2))
-								list.AppendNew()->SetName((sbyte*)text);
-						}
-						else if (packet.Id != Pid_Trk_Data || list.entries == 0)
-							throw Malformed(packet);
+						fixed (byte* text = Text(packet.Data, 2, packet.Data.Length - 2))
+							list.AppendNew()->SetName((sbyte*)text);
 					}
-					Swap(ref *m_trackLogs, ref list);
-				}
-				finally
-				{
-					list.Free();
-				}
+					else if (packet.Id != Pid_Trk_Data || list.entries == 0)
+						throw Malformed(packet);
+				});
 			}
 		}
 
@@ -235,35 +217,26 @@ namespace GarXface
 		{
 			unsafe
 			{
-				GarXface4.LapDataList list = default(GarXface4.LapDataList);
-				try
+				Receive(ref *m_laps, Cmnd_Transfer_Laps, (ref GarXface4.LapDataList list, Devices.Packet packet) =>
 				{
-					foreach (Devices.Packet packet in Transfer(Cmnd_Transfer_Laps))
-					{
-						byte[] d = packet.Data;
-						if (packet.Id != Pid_Lap || d.Length < 43)
-							throw Malformed(packet);
-						GarXface4.LapData* lap = list.AppendNew();
-						lap->index = BitConverter.ToUInt16(d, 0);
-						lap->StartTimeSec = (int)BitConverter.ToUInt32(d, 4);
-						lap->TotalSeconds = (int)(BitConverter.ToUInt32(d, 8) / 100);
-						lap->Distance = BitConverter.ToSingle(d, 12);
-						lap->max_speed = BitConverter.ToSingle(d, 16);
-						lap->begin = ReadPosition(d, 20);
-						lap->end = ReadPosition(d, 28);
-						lap->calories = BitConverter.ToUInt16(d, 36);
-						lap->avg_heart_rate = d[38];
-						lap->max_heart_rate = d[39];
-						lap->intensity = (GarXface4.LapData.IntensityTypes)d[40];
-						lap->avg_cadence = d[41];
-						lap->trigger_method = d[42];
-					}
-					Swap(ref *m_laps, ref list);
-				}
-				finally
-				{
-					list.Free();
-				}
+					byte[] d = packet.Data;
+					if (packet.Id != Pid_Lap || d.Length < 43)
+						throw Malformed(packet);
+					GarXface4.LapData* lap = list.AppendNew();
+					lap->index = BitConverter.ToUInt16(d, 0);
+					lap->StartTimeSec = (int)BitConverter.ToUInt32(d, 4);
+					lap->TotalSeconds = (int)(BitConverter.ToUInt32(d, 8) / 100);
+					lap->Distance = BitConverter.ToSingle(d, 12);
+					lap->max_speed = BitConverter.ToSingle(d, 16);
+					lap->begin = ReadPosition(d, 20);
+					lap->end = ReadPosition(d, 28);
+					lap->calories = BitConverter.ToUInt16(d, 36);
+					lap->avg_heart_rate = d[38];
+					lap->max_heart_rate = d[39];
+					lap->intensity = (GarXface4.LapData.IntensityTypes)d[40];
+					lap->avg_cadence = d[41];
+					lap->trigger_method = d[42];
+				});
 			}
 		}
 
@@ -282,30 +255,21 @@ namespace GarXface
 		{
 			unsafe
 			{
-				GarXface4.RunDataList list = default(GarXface4.RunDataList);
-				try
+				Receive(ref *m_runs, Cmnd_Transfer_Runs, (ref GarXface4.RunDataList list, Devices.Packet packet) =>
 				{
-					foreach (Devices.Packet packet in Transfer(Cmnd_Transfer_Runs))
-					{
-						byte[] d = packet.Data;
-						if (packet.Id != Pid_Run || d.Length < 24)
-							throw Malformed(packet);
-						GarXface4.RunData* run = list.AppendNew();
-						run->track_index = BitConverter.ToUInt32(d, 0);
-						run->first_lap_index = BitConverter.ToUInt32(d, 4);
-						run->last_lap_index = BitConverter.ToUInt32(d, 8);
-						run->sport_type = (GarXface4.RunData.SportTypes)d[12];
-						run->program_type = (GarXface4.RunData.ProgramTypes)d[13];
-						run->multi_sport_type = (GarXface4.RunData.MultiSportTypes)d[14];
-						run->virtual_partner_time = BitConverter.ToUInt32(d, 16);
-						run->virtual_partner_distance = BitConverter.ToSingle(d, 20);
-					}
-					Swap(ref *m_runs, ref list);
-				}
-				finally
-				{
-					list.Free();
-				}
+					byte[] d = packet.Data;
+					if (packet.Id != Pid_Run || d.Length < 24)
+						throw Malformed(packet);
+					GarXface4.RunData* run = list.AppendNew();
+					run->track_index = BitConverter.ToUInt32(d, 0);
+					run->first_lap_index = BitConverter.ToUInt32(d, 4);
+					run->last_lap_index = BitConverter.ToUInt32(d, 8);
+					run->sport_type = (GarXface4.RunData.SportTypes)d[12];
+					run->program_type = (GarXface4.RunData.ProgramTypes)d[13];
+					run->multi_sport_type = (GarXface4.RunData.MultiSportTypes)d[14];
+					run->virtual_partner_time = BitConverter.ToUInt32(d, 16);
+					run->virtual_partner_distance = BitConverter.ToSingle(d, 20);
+				});
 			}
 		}
 
@@ -324,22 +288,13 @@ namespace GarXface
 		{
 			unsafe
 			{
-				GarXface4.WaypointCategoryList list = default(GarXface4.WaypointCategoryList);
-				try
+				Receive(ref *m_categories, Cmnd_Transfer_Wpt_Cats, (ref GarXface4.WaypointCategoryList list, Devices.Packet packet) =>
 				{
-					foreach (Devices.Packet packet in Transfer(Cmnd_Transfer_Wpt_Cats))
-					{
-						if (packet.Id != Pid_Wpt_Cat)
-							throw Malformed(packet);
-						fixed (byte* text = Text(packet.Data, 0, packet.Data.Length))
-							list.AppendNew()->SetName((sbyte*)text);
-					}
-					Swap(ref *m_categories, ref list);
-				}
-				finally
-				{
-					list.Free();
-				}
+					if (packet.Id != Pid_Wpt_Cat)
+						throw Malformed(packet);
+					fixed (byte* text = Text(packet.Data, 0, packet.Data.Length))
+						list.AppendNew()->SetName((sbyte*)text);
+				});
 			}
 		}
 
@@ -442,14 +397,27 @@ namespace GarXface
 			return position;
 		}
 
+		private delegate void Decoder<T>(ref T list, Devices.Packet packet);
+
 		/// <summary>
-		/// Puts the received list in place of the held one, whose entries the caller then frees.
+		/// Runs a transfer and decodes its packets into a new list, which then takes the place of
+		/// the held one; where the transfer or a packet fails, the held list stays as it was.
 		/// </summary>
-		private static void Swap<T>(ref T held, ref T received) where T : struct
+		private void Receive<T>(ref T held, ushort command, Decoder<T> decode) where T : struct, GarXface4.IGxList
 		{
-			T old = held;
-			held = received;
-			received = old;
+			T list = default(T);
+			try
+			{
+				foreach (Devices.Packet packet in Transfer(command))
+					decode(ref list, packet);
+				T old = held;
+				held = list;
+				list = old;
+			}
+			finally
+			{
+				list.Free();
+			}
 		}
 
 		private GpsDevice Device

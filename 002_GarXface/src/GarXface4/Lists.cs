@@ -3,9 +3,17 @@ using System;
 namespace GarXface4
 {
 	/// <summary>
+	/// What the typed lists share: Free clears a list and frees its own array.
+	/// </summary>
+	internal interface IGxList
+	{
+		void Free();
+	}
+
+	/// <summary>
 	/// List of Route objects; see GxList for what it owns.
 	/// </summary>
-	public unsafe struct RouteList
+	public unsafe struct RouteList : IGxList
 	{
 		private GxList m_list;
 
@@ -38,7 +46,7 @@ namespace GarXface4
 			return m_list.AppendNew<Route>(GxKind.Route);
 		}
 
-		internal void Free()
+		public void Free()
 		{
 			m_list.Free();
 		}
@@ -47,7 +55,7 @@ namespace GarXface4
 	/// <summary>
 	/// List of Waypoint objects; see GxList for what it owns.
 	/// </summary>
-	public unsafe struct WaypointList
+	public unsafe struct WaypointList : IGxList
 	{
 		private GxList m_list;
 
@@ -86,7 +94,7 @@ namespace GarXface4
 			return m_list.AppendNew<Waypoint>(GxKind.Waypoint);
 		}
 
-		internal void Free()
+		public void Free()
 		{
 			m_list.Free();
 		}
@@ -95,7 +103,7 @@ namespace GarXface4
 	/// <summary>
 	/// List of TrackLog objects; see GxList for what it owns.
 	/// </summary>
-	public unsafe struct TrackLogList
+	public unsafe struct TrackLogList : IGxList
 	{
 		private GxList m_list;
 
@@ -128,7 +136,7 @@ namespace GarXface4
 			return m_list.AppendNew<TrackLog>(GxKind.TrackLog);
 		}
 
-		internal void Free()
+		public void Free()
 		{
 			m_list.Free();
 		}
@@ -137,7 +145,7 @@ namespace GarXface4
 	/// <summary>
 	/// List of LapData objects; see GxList for what it owns.
 	/// </summary>
-	public unsafe struct LapDataList
+	public unsafe struct LapDataList : IGxList
 	{
 		private GxList m_list;
 
@@ -170,7 +178,7 @@ namespace GarXface4
 			return m_list.AppendNew<LapData>(GxKind.LapData);
 		}
 
-		internal void Free()
+		public void Free()
 		{
 			m_list.Free();
 		}
@@ -179,7 +187,7 @@ namespace GarXface4
 	/// <summary>
 	/// List of RunData objects; see GxList for what it owns.
 	/// </summary>
-	public unsafe struct RunDataList
+	public unsafe struct RunDataList : IGxList
 	{
 		private GxList m_list;
 
@@ -212,7 +220,7 @@ namespace GarXface4
 			return m_list.AppendNew<RunData>(GxKind.RunData);
 		}
 
-		internal void Free()
+		public void Free()
 		{
 			m_list.Free();
 		}
@@ -221,7 +229,7 @@ namespace GarXface4
 	/// <summary>
 	/// List of WaypointCategory objects; see GxList for what it owns.
 	/// </summary>
-	public unsafe struct WaypointCategoryList
+	public unsafe struct WaypointCategoryList : IGxList
 	{
 		private GxList m_list;
 
@@ -244,7 +252,7 @@ namespace GarXface4
 			return m_list.AppendNew<WaypointCategory>(GxKind.WaypointCategory);
 		}
 
-		internal void Free()
+		public void Free()
 		{
 			m_list.Free();
 		}

@@ -94,9 +94,7 @@ namespace GarXface4
 
 		public void CopyTo(Waypoint* other)
 		{
-			GxKind kind = head.kind;
 			this = *other;
-			head.kind = kind;
 		}
 	}
 
@@ -193,9 +191,7 @@ namespace GarXface4
 		/// </summary>
 		public void CopyTo(LapData* other)
 		{
-			GxKind kind = head.kind;
 			this = *other;
-			head.kind = kind;
 		}
 	}
 
@@ -250,9 +246,7 @@ namespace GarXface4
 		/// </summary>
 		public void CopyTo(RunData* other)
 		{
-			GxKind kind = head.kind;
 			this = *other;
-			head.kind = kind;
 		}
 	}
 
