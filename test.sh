@@ -4,7 +4,6 @@ set -eu
 cd "$(dirname "$0")"
 dotnet build GarXface.sln -nologo -v quiet
 gcc -shared -fPIC -O2 -o stubs/ptymodem/ptymodem.so stubs/ptymodem/ptymodem.c -ldl
-export MONO_IOMAP=all
 export LD_PRELOAD=$PWD/stubs/ptymodem/ptymodem.so
 # The dialogs' tests need a display: without one, a virtual one (Xvfb) serves for the run.
 if [ -z "${DISPLAY:-}" ]; then

@@ -11,6 +11,9 @@ if [ "$mode" = serial ]; then path=${3:-/dev/ttyUSB9}; else path=${3:-/dev/gpsus
 exe=$here/GpsUnit/bin/Debug/net48/GpsUnit.exe
 [ -f "$exe" ] || dotnet build "$here/GpsUnit/GpsUnit.csproj" -nologo -v quiet >/dev/null
 rm -f "$path"
-setsid socat PTY,link="$path",raw,echo=0 EXEC:"mono $exe $mode $file" </dev/null >/dev/null 2>&1 &
-for _ in $(seq 50); do [ -e "$path" ] && break; sleep 0.1; done
+log=$(mktemp)
+setsid socat PTY,link="$path",raw,echo=0 EXEC:"mono $exe $mode $file" </dev/null >/dev/null 2>"$log" &
+# The stand-in says "ready" on its standard error once it reads its input.
+for _ in $(seq 200); do grep -q ready "$log" && [ -e "$path" ] && break; sleep 0.1; done
+rm -f "$log"
 echo "$path"

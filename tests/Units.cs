@@ -28,9 +28,12 @@ namespace Tests
 				File.WriteAllText(m_file, data);
 				other = "EXEC:\"mono " + Root + "/stubs/GpsUnit/bin/Debug/net48/GpsUnit.exe " + mode + " " + m_file + "\"";
 			}
-			var start = new ProcessStartInfo("socat", "PTY,link=" + path + ",raw,echo=0 " + other) { UseShellExecute = false };
+			var start = new ProcessStartInfo("socat", "PTY,link=" + path + ",raw,echo=0 " + other) { UseShellExecute = false, RedirectStandardError = mode != null };
 			start.EnvironmentVariables.Remove("LD_PRELOAD");
 			m_socat = Process.Start(start);
+			// The stand-in says "ready" on its standard error once it reads its input.
+			if (mode != null && !m_socat.StandardError.ReadLineAsync().Wait(20000))
+				throw new TimeoutException("the stand-in unit did not start");
 			for (int i = 0; i < 100 && !File.Exists(path); i++)
 				Thread.Sleep(50);
 		}

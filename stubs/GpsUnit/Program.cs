@@ -49,6 +49,7 @@ namespace Stubs.GpsUnit
 					input.Add(b);
 				input.CompleteAdding();
 			}) { IsBackground = true }.Start();
+			Console.Error.WriteLine("ready");
 			try
 			{
 				while (true)
