@@ -17,7 +17,7 @@ namespace Stubs.GpsUnit
 		const ushort Ack = 6, Nak = 21, Command_Data = 10, Xfer_Cmplt = 12, Records = 27, Rte_Hdr = 29, Rte_Wpt_Data = 30,
 			Trk_Data = 34, Unit_ID = 38, Pvt_Data = 51, Rte_Link_Data = 98, Trk_Hdr = 99, Lap = 149, Wpt_Cat = 152, Run = 990,
 			Protocol_Array = 253, Product_Rqst = 254, Product_Data = 255;
-		const ushort Abort_Transfer = 0, Transfer_Rte = 4, Transfer_Trk = 6, Transfer_Unit_ID = 14, Start_Pvt_Data = 49,
+		const ushort Transfer_Rte = 4, Transfer_Trk = 6, Transfer_Unit_ID = 14, Start_Pvt_Data = 49,
 			Stop_Pvt_Data = 50, Transfer_Laps = 117, Transfer_Wpt_Cats = 121, Transfer_Runs = 450;
 		const byte DLE = 0x10, ETX = 0x03;
 

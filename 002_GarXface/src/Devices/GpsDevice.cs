@@ -58,11 +58,6 @@ namespace GarXface.Devices
 		/// The next application packet from the unit; throws GxException where none comes in time.
 		/// </summary>
 		internal abstract Packet Receive();
-
-		public override string ToString()
-		{
-			return Name;
-		}
 	}
 
 	/// <summary>
