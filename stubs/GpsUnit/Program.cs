@@ -1,6 +1,6 @@
-// Stand-in for a GPS unit, which is a device and is not rebuilt. It answers the host as
-// shared/garmin-protocol.md says, on its standard input and output, which socat joins to a
-// pseudo-terminal (start-unit.sh). Every answer is computed from the data file read at start.
+// Stand-in for a GPS unit, which is a device and is not rebuilt. It answers the host as a unit
+// does, in the unit's serial link or its USB packets, on its standard input and output, which socat
+// joins to a pseudo-terminal (start-unit.sh). Every answer is computed from the data file read at start.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -323,6 +323,8 @@ namespace GarXface.Devices
 			for (int done = 0; done < packet.Length; )
 			{
 				int n = (int)write(m_fd, packet, done, new IntPtr(packet.Length - done));
+				if (n < 0 && Marshal.GetLastWin32Error() == EINTR)
+					continue;
 				if (n <= 0)
 					throw new GxException("The device " + Name + " failed (error " + Marshal.GetLastWin32Error() + ")");
 				done += n;
@@ -345,9 +347,15 @@ namespace GarXface.Devices
 			for (int done = 0; done < count; )
 			{
 				PollFd fds = new PollFd { fd = m_fd, events = POLLIN };
-				if (poll(ref fds, 1, Timeout) <= 0)
+				// A signal (Mono's garbage collector stops threads with them) interrupts a call: it is made again.
+				int ready = poll(ref fds, 1, Timeout);
+				if (ready < 0 && Marshal.GetLastWin32Error() == EINTR)
+					continue;
+				if (ready <= 0)
 					throw new GxException("No answer from the unit on " + Name);
 				int n = (int)read(m_fd, buffer, done, new IntPtr(count - done));
+				if (n < 0 && Marshal.GetLastWin32Error() == EINTR)
+					continue;
 				if (n <= 0)
 					throw new GxException("The device " + Name + " failed (error " + Marshal.GetLastWin32Error() + ")");
 				done += n;
@@ -355,7 +363,7 @@ namespace GarXface.Devices
 			return buffer;
 		}
 
-		private const int O_RDWR = 2, O_NOCTTY = 0x100, TCIFLUSH = 0;
+		private const int O_RDWR = 2, O_NOCTTY = 0x100, TCIFLUSH = 0, EINTR = 4;
 		private const short POLLIN = 1;
 
 		private struct PollFd
