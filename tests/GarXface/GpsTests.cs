@@ -1,4 +1,6 @@
+using System;
 using System.Diagnostics;
+using System.Threading;
 using GarXface;
 using GarXface.Devices;
 using GarXface.Exceptions;
@@ -39,6 +41,33 @@ namespace Tests.GarXface
 				gps.Open(new GpsComPortDevice("/dev/ttyUSB72", false));
 				Assert.Equal(404, gps.ProductData.ProductID);
 				Assert.Equal("Test unit 7", gps.ProductData.Description);
+			}
+		}
+
+		[Fact]
+		public void AUsbReadInterruptedByTheGarbageCollectorsSignalsIsMadeAgain()
+		{
+			using (new Unit("usb", "/dev/gpsusb76", Unit.Product))
+			{
+				bool done = false;
+				var collector = new Thread(() => { while (!Volatile.Read(ref done)) GC.Collect(); });
+				collector.Start();
+				try
+				{
+					for (int i = 0; i < 10; i++)
+					{
+						var gps = new Gps();
+						gps.Open(new GpsUsbDevice("/dev/gpsusb76", false));
+						gps.RxUnitID();
+						Assert.Equal(3456789012u, gps.UnitID);
+						gps.Close();
+					}
+				}
+				finally
+				{
+					Volatile.Write(ref done, true);
+					collector.Join();
+				}
 			}
 		}
 
