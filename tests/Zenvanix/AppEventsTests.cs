@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Stubs.CadHost;
 using Xunit;
 using ZENVANIX;
@@ -63,6 +64,20 @@ namespace Tests.Zenvanix
 				var defaultInterface = itf.GetInterfaces().Single();
 				Assert.Contains(defaultInterface, coclass.GetInterfaces());
 				Assert.Equal(defaultInterface.GUID, itf.GUID);
+			}
+		}
+
+		[Fact]
+		public void TheMembersOfEachInterfaceTakeTheirSlotsInTheOrderOfTheirDispIds()
+		{
+			var interfaces = typeof(IAppEvents).Assembly.GetTypes().Where(t => t.IsInterface && t.IsImport).ToList();
+			Assert.Contains(typeof(KeyBindings), interfaces);
+			foreach (var itf in interfaces)
+			{
+				var ids = itf.GetMethods().OrderBy(Marshal.GetComSlotForMethodInfo)
+					.Select(m => ((DispIdAttribute)Attribute.GetCustomAttribute(m, typeof(DispIdAttribute)))?.Value ?? 0)
+					.Where(id => id >= 0x60000000).ToList();
+				Assert.True(ids.SequenceEqual(ids.OrderBy(id => id)), itf.Name);
 			}
 		}
 	}
