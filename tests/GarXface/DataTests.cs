@@ -96,6 +96,23 @@ namespace Tests.GarXface
 		}
 
 		[Fact]
+		public unsafe void SettingALapCopiesItIntoTheListAndANegativeIndexIsRefused()
+		{
+			var list = (GarXface4.LapDataList*)Marshal.AllocHGlobal(sizeof(GarXface4.LapDataList));
+			*list = default(GarXface4.LapDataList);
+			var laps = new Laps(list);
+			laps.Add(new LapData { Calories = 5 });
+			var lap = new LapData { Calories = 9 };
+			laps[0] = lap;
+			lap.Calories = 1;
+			Assert.Equal(9, laps[0].Calories);
+			Assert.Throws<IndexOutOfRangeException>(() => laps[-1]);
+			Assert.Throws<IndexOutOfRangeException>(() => laps[-1] = lap);
+			Assert.Throws<IndexOutOfRangeException>(() => laps.Remove(-1));
+			Assert.Equal(1, laps.Count);
+		}
+
+		[Fact]
 		public unsafe void RunPropertiesCloneAndCopyTo()
 		{
 			Assert.True(sizeof(GarXface4.RunData) <= 48);
