@@ -12,9 +12,9 @@ namespace GarXface
 		/// <summary>
 		/// Wraps a lap owned by a native list; Dispose will not free it.
 		/// </summary>
-		public unsafe LapData(GarXface4.LapData* pRte)
+		public unsafe LapData(GarXface4.LapData* pLapData)
 		{
-			m_pLapData = pRte;
+			m_pLapData = pLapData;
 			m_bCreatedInternal = true;
 		}
 		public LapData()

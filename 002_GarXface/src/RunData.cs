@@ -12,9 +12,9 @@ namespace GarXface
 		/// <summary>
 		/// Wraps a run owned by a native list; Dispose will not free it.
 		/// </summary>
-		public unsafe RunData(GarXface4.RunData* pRte)
+		public unsafe RunData(GarXface4.RunData* pRunData)
 		{
-			m_pLapData = pRte;
+			m_pRunData = pRunData;
 			m_bCreatedInternal = true;
 		}
 		public RunData()
@@ -23,15 +23,15 @@ namespace GarXface
 			{
 				// The 48-byte block must match the native run layout, since Create builds the
 				// object in place inside it.
-				m_pLapData = (GarXface4.RunData*)Marshal.AllocHGlobal(48).ToPointer();
+				m_pRunData = (GarXface4.RunData*)Marshal.AllocHGlobal(48).ToPointer();
 				try
 				{
-					m_pLapData = GarXface4.RunData.Create(m_pLapData);
+					m_pRunData = GarXface4.RunData.Create(m_pRunData);
 				}
 				catch(Exception)
 				{
 					// Frees the raw block if in-place construction fails, then rethrows.
-					Marshal.FreeHGlobal(new IntPtr(m_pLapData));
+					Marshal.FreeHGlobal(new IntPtr(m_pRunData));
 					throw;
 				}
 				m_bCreatedInternal = false;
@@ -43,7 +43,7 @@ namespace GarXface
 			unsafe
 			{
 				// Data flows from this run into the argument.
-				other.m_pLapData->CopyTo(this.m_pLapData);
+				other.m_pRunData->CopyTo(this.m_pRunData);
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace GarXface
 			RunData other = new RunData();
 			unsafe
 			{
-				other.m_pLapData->CopyTo( this.m_pLapData ) ;
+				other.m_pRunData->CopyTo( this.m_pRunData ) ;
 			}
 			return other;
 		}
@@ -68,14 +68,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return m_pLapData->first_lap_index;
+					return m_pRunData->first_lap_index;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->first_lap_index = value;
+					m_pRunData->first_lap_index = value;
 				}
 			}
 		}
@@ -85,14 +85,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return m_pLapData->last_lap_index;
+					return m_pRunData->last_lap_index;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->last_lap_index = value;
+					m_pRunData->last_lap_index = value;
 				}
 			}
 		}
@@ -104,14 +104,14 @@ namespace GarXface
 				{
 					// Native values are cast through unchecked, so a value outside the enum's
 					// members comes back as an unnamed number.
-					return ( MultiSportTypes )m_pLapData->multi_sport_type;
+					return ( MultiSportTypes )m_pRunData->multi_sport_type;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->multi_sport_type = (GarXface4.RunData.MultiSportTypes)value;
+					m_pRunData->multi_sport_type = (GarXface4.RunData.MultiSportTypes)value;
 				}
 			}
 		}
@@ -121,14 +121,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return (ProgramTypes)m_pLapData->program_type;
+					return (ProgramTypes)m_pRunData->program_type;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->program_type = (GarXface4.RunData.ProgramTypes)value;
+					m_pRunData->program_type = (GarXface4.RunData.ProgramTypes)value;
 				}
 			}
 		}
@@ -138,14 +138,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return (SportTypes)m_pLapData->sport_type;
+					return (SportTypes)m_pRunData->sport_type;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->sport_type = (GarXface4.RunData.SportTypes)value;
+					m_pRunData->sport_type = (GarXface4.RunData.SportTypes)value;
 				}
 			}
 		}
@@ -155,14 +155,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return m_pLapData->track_index;
+					return m_pRunData->track_index;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->track_index = value;
+					m_pRunData->track_index = value;
 				}
 			}
 		}
@@ -172,14 +172,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return m_pLapData->virtual_partner_distance;
+					return m_pRunData->virtual_partner_distance;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->virtual_partner_distance = value;
+					m_pRunData->virtual_partner_distance = value;
 				}
 			}
 		}
@@ -189,14 +189,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return m_pLapData->virtual_partner_time;
+					return m_pRunData->virtual_partner_time;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->virtual_partner_time = value;
+					m_pRunData->virtual_partner_time = value;
 				}
 			}
 		}
@@ -206,14 +206,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return m_pLapData->quick_workout_distance;
+					return m_pRunData->quick_workout_distance;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->quick_workout_distance = value;
+					m_pRunData->quick_workout_distance = value;
 				}
 			}
 		}
@@ -223,14 +223,14 @@ namespace GarXface
 			{
 				unsafe
 				{
-					return m_pLapData->quick_workout_time;
+					return m_pRunData->quick_workout_time;
 				}
 			}
 			set
 			{
 				unsafe
 				{
-					m_pLapData->quick_workout_time = value;
+					m_pRunData->quick_workout_time = value;
 				}
 			}
 		}
@@ -263,7 +263,7 @@ namespace GarXface
 
 		internal unsafe GarXface4.RunData* GetInternalPtr()
 		{
-			return m_pLapData;
+			return m_pRunData;
 		}
 
 		#region IDisposable Members
@@ -274,14 +274,14 @@ namespace GarXface
 			{
 				// Only memory allocated by this wrapper is released, and a second call does
 				// nothing because the pointer is nulled.
-				if(m_pLapData!=null && !m_bCreatedInternal)
+				if(m_pRunData!=null && !m_bCreatedInternal)
 				{
 					// Destroy is called through the base native object type, while the block
 					// itself is freed as raw memory.
-					GarXface4.GxObject* temp = (GarXface4.GxObject*)m_pLapData;
+					GarXface4.GxObject* temp = (GarXface4.GxObject*)m_pRunData;
 					temp->Destroy();
 					Marshal.FreeHGlobal(new IntPtr(temp));
-					m_pLapData = null;
+					m_pRunData = null;
 				}
 			}
 		}
@@ -292,7 +292,7 @@ namespace GarXface
 		}
 		#endregion
 
-		private unsafe GarXface4.RunData* m_pLapData;
+		private unsafe GarXface4.RunData* m_pRunData;
 		private bool m_bCreatedInternal;
 	}
 }
