@@ -133,13 +133,7 @@ namespace GarXface
 				// An empty comment falls back to the route number, e.g. number 7 gives "Route #
 				// 7".
 				if(new string(m_pRte->rte_comment)=="")
-				{
-					string Text = "";
-		
-					short RouteNum = m_pRte->rte_number;
-					Text = string.Format("Route # {0:D}", RouteNum );
-					return Text;
-				}
+					return string.Format("Route # {0:D}", m_pRte->rte_number );
 				return new string(m_pRte->rte_comment);
 			}
 		}
@@ -187,11 +181,8 @@ namespace GarXface
 					// disposed route are skipped, so a second Dispose does nothing.
 					if(m_pRte!=null && !m_bCreatedInternal)
 					{
-						// The pointer is kept in a local so the same address is freed after
-						// Destroy runs on it.
-						GarXface4.Route* temp = m_pRte;
 						m_pRte->Destroy();
-						Marshal.FreeHGlobal(new IntPtr(temp));
+						Marshal.FreeHGlobal(new IntPtr(m_pRte));
 						m_pRte = null;
 					}
 				}

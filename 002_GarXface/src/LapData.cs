@@ -390,9 +390,8 @@ namespace GarXface
 					// repeat call do nothing.
 					if(m_pLapData!=null && !m_bCreatedInternal)
 					{
-						GarXface4.LapData* temp = m_pLapData;
 						m_pLapData->Destroy();
-						Marshal.FreeHGlobal(new IntPtr(temp));
+						Marshal.FreeHGlobal(new IntPtr(m_pLapData));
 						m_pLapData = null;
 					}
 				}

@@ -278,9 +278,8 @@ namespace GarXface
 				{
 					// Destroy is called through the base native object type, while the block
 					// itself is freed as raw memory.
-					GarXface4.GxObject* temp = (GarXface4.GxObject*)m_pRunData;
-					temp->Destroy();
-					Marshal.FreeHGlobal(new IntPtr(temp));
+					((GarXface4.GxObject*)m_pRunData)->Destroy();
+					Marshal.FreeHGlobal(new IntPtr(m_pRunData));
 					m_pRunData = null;
 				}
 			}

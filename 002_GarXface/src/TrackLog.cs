@@ -71,9 +71,8 @@ namespace GarXface
 					// Only self-allocated memory is released, and a second call does nothing.
 					if(m_pTrk!=null && !m_bCreatedInternal)
 					{
-						GarXface4.TrackLog* temp = m_pTrk;
 						m_pTrk->Destroy();
-						Marshal.FreeHGlobal(new IntPtr(temp));
+						Marshal.FreeHGlobal(new IntPtr(m_pTrk));
 						m_pTrk = null;
 					}
 				}
