@@ -148,10 +148,10 @@ namespace GarXface.Collections
 		public class Enumerator: IEnumerator
 		{
 
-			public Enumerator(Laps pLst)
+			public Enumerator(Laps laps)
 			{
 
-				m_pLst = pLst;
+				m_laps = laps;
 				// Starts before the first element, so MoveNext must be called first.
 				index = -1;
 			}
@@ -167,8 +167,8 @@ namespace GarXface.Collections
 						unsafe{
 						// Current is checked against the live count and throws once the index has
 						// run past the end.
-						if(index<m_pLst.m_pLst->entries)
-							return new GarXface.LapData((*m_pLst.m_pLst)[(uint)index]);}
+						if(index<m_laps.m_pLst->entries)
+							return new GarXface.LapData((*m_laps.m_pLst)[(uint)index]);}
 					throw new InvalidOperationException();}
 
 			}
@@ -187,7 +187,7 @@ namespace GarXface.Collections
 
 				unsafe
 				{
-					return index <(int)m_pLst.m_pLst->entries;
+					return index <(int)m_laps.m_pLst->entries;
 				}
 			}
 
@@ -198,7 +198,7 @@ namespace GarXface.Collections
 			#region Private members
 
 			private int index;
-			private Laps m_pLst;
+			private Laps m_laps;
 
 			#endregion
 

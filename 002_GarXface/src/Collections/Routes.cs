@@ -151,10 +151,10 @@ namespace GarXface.Collections
 		public class Enumerator: IEnumerator
 		{
 
-			public Enumerator(Routes pLst)
+			public Enumerator(Routes routes)
 			{
 
-				m_pLst = pLst;
+				m_routes = routes;
 				// Starts before the first element, so MoveNext must be called first.
 				index = -1;
 			}
@@ -169,8 +169,8 @@ namespace GarXface.Collections
 					if(index>=0)
 						unsafe{
 						// Each read of Current makes a new Route wrapper over the same list entry.
-						if(index<m_pLst.m_pLst->entries)
-							return new Route((*m_pLst.m_pLst)[(uint)index]);}
+						if(index<m_routes.m_pLst->entries)
+							return new Route((*m_routes.m_pLst)[(uint)index]);}
 					throw new InvalidOperationException();}
 
 			}
@@ -191,7 +191,7 @@ namespace GarXface.Collections
 				{
 					// The count is read again on every step, so changes made during enumeration
 					// affect how many routes are visited.
-					return index <(int)m_pLst.m_pLst->entries;
+					return index <(int)m_routes.m_pLst->entries;
 				}
 			}
 
@@ -202,7 +202,7 @@ namespace GarXface.Collections
 			#region Private members
 
 			private int index;
-			private Routes m_pLst;
+			private Routes m_routes;
 
 			#endregion
 

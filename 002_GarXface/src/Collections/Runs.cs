@@ -150,10 +150,10 @@ namespace GarXface.Collections
 		public class Enumerator: IEnumerator
 		{
 
-			public Enumerator(Runs pLst)
+			public Enumerator(Runs runs)
 			{
 
-				m_pLst = pLst;
+				m_runs = runs;
 				// Starts before the first element, so MoveNext must be called first.
 				index = -1;
 			}
@@ -169,8 +169,8 @@ namespace GarXface.Collections
 						unsafe{
 						// Current is checked against the live count, so removing items during
 						// enumeration makes it throw.
-						if(index<m_pLst.m_pLst->entries)
-							return new GarXface.RunData((*m_pLst.m_pLst)[(uint)index]);}
+						if(index<m_runs.m_pLst->entries)
+							return new GarXface.RunData((*m_runs.m_pLst)[(uint)index]);}
 					throw new InvalidOperationException();}
 
 			}
@@ -189,7 +189,7 @@ namespace GarXface.Collections
 
 				unsafe
 				{
-					return index <(int)m_pLst.m_pLst->entries;
+					return index <(int)m_runs.m_pLst->entries;
 				}
 			}
 
@@ -200,7 +200,7 @@ namespace GarXface.Collections
 			#region Private members
 
 			private int index;
-			private Runs m_pLst;
+			private Runs m_runs;
 
 			#endregion
 

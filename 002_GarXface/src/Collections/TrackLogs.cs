@@ -153,10 +153,10 @@ namespace GarXface.Collections
 		public class Enumerator: IEnumerator
 		{
 
-			public Enumerator(TrackLogs pLst)
+			public Enumerator(TrackLogs trackLogs)
 			{
 
-				m_pLst = pLst;
+				m_trackLogs = trackLogs;
 				// Starts before the first element, so MoveNext must be called before Current.
 				index = -1;
 			}
@@ -172,8 +172,8 @@ namespace GarXface.Collections
 						unsafe{
 						// Current is checked against the live count, so removing items during
 						// enumeration makes Current throw.
-						if(index<m_pLst.m_pLst->entries)
-							return new GarXface.TrackLog((*m_pLst.m_pLst)[(uint)index]);}
+						if(index<m_trackLogs.m_pLst->entries)
+							return new GarXface.TrackLog((*m_trackLogs.m_pLst)[(uint)index]);}
 					throw new InvalidOperationException();}
 
 			}
@@ -194,7 +194,7 @@ namespace GarXface.Collections
 				{
 					// The count is read again on every step, so items added during enumeration are
 					// visited.
-					return index <(int)m_pLst.m_pLst->entries;
+					return index <(int)m_trackLogs.m_pLst->entries;
 				}
 			}
 
@@ -205,7 +205,7 @@ namespace GarXface.Collections
 			#region Private members
 
 			private int index;
-			private TrackLogs m_pLst;
+			private TrackLogs m_trackLogs;
 
 			#endregion
 

@@ -127,10 +127,10 @@ namespace GarXface.Collections
 		public class Enumerator: IEnumerator
 		{
 
-			public Enumerator(WaypointCategories pLst)
+			public Enumerator(WaypointCategories categories)
 			{
 
-				m_pLst = pLst;
+				m_categories = categories;
 				// Starts before the first element, so MoveNext must be called first.
 				index = -1;
 			}
@@ -145,8 +145,8 @@ namespace GarXface.Collections
 					if(index>=0)
 						unsafe{
 							// Each read of Current gives a new string copy of the name.
-							if(index<m_pLst.m_pLst->entries)
-								return new string((*m_pLst.m_pLst)[(uint)index]->name);
+							if(index<m_categories.m_pLst->entries)
+								return new string((*m_categories.m_pLst)[(uint)index]->name);
 						}
 					throw new InvalidOperationException();}
 
@@ -168,7 +168,7 @@ namespace GarXface.Collections
 				{
 					// The count is read again on every step, so changes during enumeration change
 					// how far it goes.
-					return index <(int)m_pLst.m_pLst->entries;
+					return index <(int)m_categories.m_pLst->entries;
 				}
 			}
 
@@ -179,7 +179,7 @@ namespace GarXface.Collections
 			#region Private members
 
 			private int index;
-			private WaypointCategories m_pLst;
+			private WaypointCategories m_categories;
 
 			#endregion
 

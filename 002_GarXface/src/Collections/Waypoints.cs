@@ -144,10 +144,10 @@ namespace GarXface.Collections
 		public class Enumerator: IEnumerator
 		{
 
-			public Enumerator(Waypoints pLst)
+			public Enumerator(Waypoints waypoints)
 			{
 
-				m_pLst = pLst;
+				m_waypoints = waypoints;
 				// Starts before the first element, so MoveNext must be called first.
 				index = -1;
 			}
@@ -163,8 +163,8 @@ namespace GarXface.Collections
 						unsafe{
 						// Current is checked against the live count and throws once the index has
 						// run past the end.
-						if(index<m_pLst.m_pLst->entries)
-							return new GarXface.Waypoint((*m_pLst.m_pLst)[(uint)index]);}
+						if(index<m_waypoints.m_pLst->entries)
+							return new GarXface.Waypoint((*m_waypoints.m_pLst)[(uint)index]);}
 					throw new InvalidOperationException();}
 
 			}
@@ -183,7 +183,7 @@ namespace GarXface.Collections
 
 				unsafe
 				{
-					return index <(int)m_pLst.m_pLst->entries;
+					return index <(int)m_waypoints.m_pLst->entries;
 				}
 			}
 
@@ -194,7 +194,7 @@ namespace GarXface.Collections
 			#region Private members
 
 			private int index;
-			private Waypoints m_pLst;
+			private Waypoints m_waypoints;
 
 			#endregion
 
