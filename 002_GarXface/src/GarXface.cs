@@ -172,7 +172,7 @@ namespace GarXface
 
 
 		#region IDisposable Members
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+		protected virtual void Dispose(bool disposing)
 		{
 			if (disposing)
 				unsafe
@@ -305,14 +305,12 @@ namespace GarXface.Math
 		/// Instances hold no state, so equality is refused outright.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
 			throw new NotSupportedException();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool Equals(object objA, object objB)
 		{
 			throw new NotSupportedException();

@@ -381,7 +381,7 @@ namespace GarXface
 		}
 
 		#region IDisposable Members
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+		protected virtual void Dispose(bool disposing)
 		{
 			if (disposing)
 				unsafe

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using GarXface.Collections;
 
 namespace GarXface
@@ -134,7 +133,6 @@ namespace GarXface
 		}
 		public bool ValidData
 		{
-			[return: MarshalAs(UnmanagedType.U1)]
 			get 
 			{
 				unsafe

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Runtime.InteropServices;
 using GarXface;
 
 namespace GarXface.Collections
@@ -179,7 +178,6 @@ namespace GarXface.Collections
 				index =-1;
 			}
 
-			[return : MarshalAs(UnmanagedType.U1)]
 			public virtual bool MoveNext()
 			{
 

@@ -158,7 +158,6 @@ namespace GarXface.Collections
 				index =-1;
 			}
 
-			[return : MarshalAs(UnmanagedType.U1)]
 			public virtual bool MoveNext()
 			{
 
