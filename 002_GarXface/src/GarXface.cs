@@ -227,10 +227,7 @@ namespace GarXface.Math
 		/// <returns>radians, double</returns>
 		public static double degreesToRadians(double degrees)
 		{
-			unsafe
-			{
-				return GarXface4.WGS84.degreesToRadians( degrees );
-			}
+			return GarXface4.WGS84.degreesToRadians( degrees );
 		}
 
 		/// <summary>
@@ -240,10 +237,7 @@ namespace GarXface.Math
 		/// <returns>decimal degree</returns>
 		public static double radiansToDegrees(double radians)
 		{
-			unsafe
-			{
-				return GarXface4. WGS84.radiansToDegrees( radians );
-			}
+			return GarXface4.WGS84.radiansToDegrees( radians );
 		}
 
 		/// <summary>
@@ -255,10 +249,7 @@ namespace GarXface.Math
 		/// <returns></returns>
 		public static Int32 degreesToSemicircles( Int32 degrees, UInt32 minutes, double seconds )
 		{
-			unsafe
-			{
-				return GarXface4.WGS84.degreesToSemicircles( degrees, minutes, seconds );
-			}
+			return GarXface4.WGS84.degreesToSemicircles( degrees, minutes, seconds );
 		}
 
 		/// <summary>
@@ -269,10 +260,7 @@ namespace GarXface.Math
 		/// <returns>semicircle coordinates</returns>
 		public static Int32 degreesToSemicircles(Int32 degrees, double minutes)
 		{
-			unsafe
-			{
-				return GarXface4.WGS84.degreesToSemicircles( degrees, minutes );
-			}
+			return GarXface4.WGS84.degreesToSemicircles( degrees, minutes );
 		}
 
 		/// <summary>
@@ -282,10 +270,7 @@ namespace GarXface.Math
 		/// <returns>semicircles</returns>
 		public static Int32 degreesToSemicircles(double degrees)
 		{
-			unsafe
-			{
-				return GarXface4.WGS84.degreesToSemicircles( degrees );
-			}
+			return GarXface4.WGS84.degreesToSemicircles( degrees );
 		}
 
 		/// <summary>
@@ -295,10 +280,7 @@ namespace GarXface.Math
 		/// <returns>decimal degrees, double</returns>
 		public static double semicirclesToDegrees(Int32 semiCircles)
 		{
-			unsafe
-			{
-				return GarXface4.WGS84.semicirclesToDegrees(semiCircles);
-			}
+			return GarXface4.WGS84.semicirclesToDegrees(semiCircles);
 		}
 
 		/// <summary>
