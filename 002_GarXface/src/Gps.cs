@@ -382,7 +382,7 @@ namespace GarXface
 			size = System.Math.Max(0, System.Math.Min(size, data.Length - offset));
 			int end = Array.IndexOf(data, (byte)0, offset, size);
 			int length = (end < 0 ? offset + size : end) - offset;
-			while (length > 0 && data[offset + length - 1] == (byte)' ')
+			while (length > 0 && data[offset + length - 1] == ' ')
 				length--;
 			byte[] text = new byte[length + 1];
 			Array.Copy(data, offset, text, 0, length);
