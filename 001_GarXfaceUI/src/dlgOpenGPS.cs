@@ -345,7 +345,7 @@ namespace GarXfaceUI
             // caller.
             try
             {
-                m_gps.Open((GpsDevice)gpsDevice);
+                m_gps.Open(gpsDevice);
                 ProductData prod = m_gps.ProductData;
                 m_gps.RxUnitID();
                 // The unit ID is read but only the port goes into the label. A unit that fails
@@ -356,8 +356,7 @@ namespace GarXfaceUI
             {
                 //comm port can not be opened
                 ProjectData.SetProjectError(ex);
-                GxException nonDevice = ex;
-                nonDevice.Dispose();
+                ex.Dispose();
                 ProjectData.ClearProjectError();
             }
 
@@ -372,7 +371,7 @@ namespace GarXfaceUI
             try
             {
                 GarXface.Devices.GpsUsbDevice usbDevice = new GarXface.Devices.GpsUsbDevice(Port, false);
-                m_gps.Open((GarXface.Devices.GpsDevice )usbDevice);
+                m_gps.Open(usbDevice);
                 ProductData prod = m_gps.ProductData;
                 m_gps.RxUnitID();
                 // The label shows the UnitID that RxUnitID has just read, so that call must come
@@ -383,8 +382,7 @@ namespace GarXfaceUI
             {
                 //usb dev can not be opened
                 ProjectData.SetProjectError(ex);
-                GxException nonDevice = ex;
-                nonDevice.Dispose();
+                ex.Dispose();
                 ProjectData.ClearProjectError();
             }
 

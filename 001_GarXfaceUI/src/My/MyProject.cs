@@ -126,7 +126,7 @@ namespace GarXfaceUI.My
             [DebuggerHidden()]
             public override bool Equals(object o)
             {
-                return base.Equals((object)RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(RuntimeHelpers.GetObjectValue(o));
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
