@@ -281,15 +281,15 @@ namespace GarXfaceUI
         {
 
             private GpsDevice m_GpsDevice;
-            private string m_PortName;
+            private string m_DisplayName;
 
             /// <summary>
             /// Built only after the device opened and reported its product data.
             /// </summary>
-            public DeviceInfo(GpsDevice GpsDevice, string PortName)
+            public DeviceInfo(GpsDevice GpsDevice, string DisplayName)
             {
                 m_GpsDevice = GpsDevice;
-                m_PortName = PortName;
+                m_DisplayName = DisplayName;
             }
 
             /// <summary>
@@ -297,7 +297,7 @@ namespace GarXfaceUI
             /// </summary>
             public override string ToString()
             {
-                return m_PortName;
+                return m_DisplayName;
             }
 
             public GpsDevice GpsDevice
