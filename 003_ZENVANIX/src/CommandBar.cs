@@ -7,7 +7,7 @@ namespace ZENVANIX
 	/// it is even if members are reordered or renamed; the runtime forwards every call to the COM
 	/// object, so nothing here has a managed body.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport()][System.Runtime.InteropServices.TypeLibType((System.Int16)4160)][System.Runtime.InteropServices.Guid("6A48112A-E531-11CF-A115-00A024158DAF")]
+	[System.Runtime.InteropServices.ComImport()][System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)][System.Runtime.InteropServices.Guid("6A48112A-E531-11CF-A115-00A024158DAF")]
 	public interface CommandBar
 	{
 		/// <summary>
@@ -197,13 +197,13 @@ namespace ZENVANIX
 			[param: System.Runtime.InteropServices.In]set;
 		}
 		/// <summary>
-		/// TypeLibFunc flag 1 marks this member as restricted in the type library, so it is hidden
+		/// FRestricted marks this member as restricted in the type library, so it is hidden
 		/// from scripting clients.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(1610743839)]int _Info
 		{
                         [System.Runtime.InteropServices.DispId(1610743839)]
-			[System.Runtime.InteropServices.TypeLibFunc((System.Int16)1)]
+			[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get;
 		}
 		/// <summary>

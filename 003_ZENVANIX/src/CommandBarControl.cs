@@ -6,7 +6,7 @@ namespace ZENVANIX
 	/// COM interface for one toolbar control. As with the bar, DispIds are what the calls bind to,
 	/// so they must not change.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport()][System.Runtime.InteropServices.TypeLibType((System.Int16)4688)][System.Runtime.InteropServices.Guid("6A48113F-E531-11CF-A115-00A024158DAF")]
+	[System.Runtime.InteropServices.ComImport()][System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)][System.Runtime.InteropServices.Guid("6A48113F-E531-11CF-A115-00A024158DAF")]
 	public interface CommandBarControl
 	{
 		[System.Runtime.InteropServices.DispId(1610743808)]IApplication Application
@@ -182,16 +182,15 @@ namespace ZENVANIX
 			[param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.ComAliasName("ZENVANIX.VELRILIN_BOOL")]set;
 		}
 		/// <summary>
-		/// An indexer renamed to TooltipText. lcid is Optional, so it can be left out. TypeLibFunc
-		/// 65 combines the restricted flag 1 with flag 64.
+		/// An indexer renamed to TooltipText. lcid is Optional, so it can be left out.
 		/// </summary>
 		[System.Runtime.CompilerServices.IndexerName("TooltipText")][System.Runtime.InteropServices.DispId(1610743836)]string this[[System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional]int lcid]
 		{
-			[System.Runtime.InteropServices.TypeLibFunc((System.Int16)65)]
+			[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
                         [System.Runtime.InteropServices.DispId(1610743836)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get;
-			[System.Runtime.InteropServices.TypeLibFunc((System.Int16)65)]
+			[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
                         [System.Runtime.InteropServices.DispId(1610743836)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]set;
@@ -232,7 +231,7 @@ namespace ZENVANIX
 		[System.Runtime.InteropServices.DispId(1610743844)]int _Info
 		{
                         [System.Runtime.InteropServices.DispId(1610743844)]
-			[System.Runtime.InteropServices.TypeLibFunc((System.Int16)1)]
+			[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]get;
 		}
 		/// <summary>

@@ -10,7 +10,7 @@ namespace ZENVANIX
     /// A collection of open Drawings.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6A481108-E531-11CF-A115-00A024158DAF")]
     public interface Drawings : System.Collections.IEnumerable
     {
@@ -71,7 +71,7 @@ namespace ZENVANIX
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -102,7 +102,7 @@ namespace ZENVANIX
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(0x60020008)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         int _FindIndex([In()] int d);
     }
 }

@@ -9,7 +9,7 @@ namespace ZENVANIX
     /// An individual graphics filter.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6A48111B-E531-11CF-A115-00A024158DAF")]
     public interface Filter
     {
@@ -42,11 +42,11 @@ namespace ZENVANIX
         [DispId(0x60020002)]
         string Error
         {
-            // TypeLibFunc 65 marks this member as hidden from browsers, yet it can still be called
+            // TypeLibFunc marks this member as hidden from browsers, yet it can still be called
             // normally from .NET.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(0x60020002)]
-            [TypeLibFunc((short)(65))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -200,7 +200,7 @@ namespace ZENVANIX
             // Flags value 1 marks this member as restricted; Filters._FindIndex and
             // Filters._ObjectFromID take this same ID.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)(1))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(0x6002000f)]
             get;
         }
@@ -210,7 +210,7 @@ namespace ZENVANIX
         /// <param name="Filename">Mapped from Variant</param>
         /// <param name="IStreamContents">Mapped from Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(0x60020010)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Check([MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object Filename, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object IStreamContents);
@@ -226,7 +226,7 @@ namespace ZENVANIX
         /// <param name="Filename">Mapped from Variant</param>
         /// <param name="IStreamContents">Mapped from Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(0x60020012)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Open([MarshalAs(UnmanagedType.Interface)] [In()] Graphics Dest, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object Filename, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object IStreamContents);
@@ -234,7 +234,7 @@ namespace ZENVANIX
         /// <summary> Processes OpenSetupDialog method.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(0x60020013)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool OpenSetupDialog();
@@ -244,7 +244,7 @@ namespace ZENVANIX
         /// <param name="Filename">Mapped from Variant</param>
         /// <param name="IStreamContents">Mapped from Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(0x60020014)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Save([MarshalAs(UnmanagedType.Interface)] [In()] Graphics Source, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object Filename, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object IStreamContents);
@@ -253,7 +253,7 @@ namespace ZENVANIX
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(0x60020015)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool SaveSetupDialog();
 

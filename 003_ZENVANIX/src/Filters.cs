@@ -10,7 +10,7 @@ namespace ZENVANIX
     /// A collection of graphics filters.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6A48111C-E531-11CF-A115-00A024158DAF")]
     public interface Filters : System.Collections.IEnumerable
     {
@@ -67,7 +67,7 @@ namespace ZENVANIX
         /// <summary> Processes GetEnumerator method.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
@@ -76,14 +76,14 @@ namespace ZENVANIX
         /// </summary>
         /// <param name="FiltersAdded">Mapped from Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(0x60020005)]
         void Add([MarshalAs(UnmanagedType.BStr)] [In()] string Filename, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional(), Out()] ref object FiltersAdded);
 
         /// <summary> Processes _FindIndex method.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(0x60020006)]
         int _FindIndex([In()] int TableEntryID);
 
@@ -92,7 +92,7 @@ namespace ZENVANIX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(0x60020007)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         Filter _ObjectFromID([In()] int TableEntryID);
     }
 
@@ -115,7 +115,7 @@ namespace ZENVANIX
         /// <param name="ModKey2">Mapped from Variant</param>
         /// <param name="ModKey3">Mapped from Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(0x60020013)]
         public virtual extern int BuildKeyCode([In()] VelrilinKey BaseKey, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object ModKey, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object ModKey2, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object ModKey3);
 
@@ -124,7 +124,7 @@ namespace ZENVANIX
         /// <param name="KeyCode2">Mapped from Variant</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(0x60020014)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string KeyString([In()] int KeyCode, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] ref object KeyCode2);
     }

@@ -33,11 +33,11 @@ namespace ZENVANIX {
             System.Runtime.InteropServices.DispId (0x60020001)
         ]
         RegenMethod BasedOn {
-            // TypeLibFunc value 65 is FRestricted together with FHidden (1 + 64). The member stays
-            // in the vtable but is kept out of browsers and scripting hosts.
+            // FRestricted together with FHidden: the member stays in the vtable but is kept out of
+            // browsers and scripting hosts.
             [
                 System.Runtime.InteropServices.DispId (0x60020001)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
             ]
             [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -62,7 +62,7 @@ namespace ZENVANIX {
         short Detail {
             [
                 System.Runtime.InteropServices.DispId (0x60020003)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
             ]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -70,7 +70,7 @@ namespace ZENVANIX {
             // keeps the same DispId as the getter, as a COM put property requires.
             [
                 System.Runtime.InteropServices.DispId (0x60020003)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
             ]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.In()]
@@ -126,7 +126,7 @@ namespace ZENVANIX {
         Properties Properties {
             [
                 System.Runtime.InteropServices.DispId (0x60020008)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
             ]
             [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -149,7 +149,7 @@ namespace ZENVANIX {
             
             [
                 System.Runtime.InteropServices.DispId (0x60020009)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
             ]
             [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -165,7 +165,7 @@ namespace ZENVANIX {
         int PropertyPageCount {
             [
                 System.Runtime.InteropServices.DispId (0x6002000A)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
             ]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -189,7 +189,7 @@ namespace ZENVANIX {
         /// </summary>
         [
             System.Runtime.InteropServices.DispId (0x6002000C)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
         ]
         [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -207,7 +207,7 @@ namespace ZENVANIX {
         int WizardCount {
             [
                 System.Runtime.InteropServices.DispId (0x6002000D)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
             ]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -223,7 +223,7 @@ namespace ZENVANIX {
         int _TableEntryID {
             [
                 System.Runtime.InteropServices.DispId (0x6002000E)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)
             ]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -234,14 +234,14 @@ namespace ZENVANIX {
         /// </summary>
         [
             System.Runtime.InteropServices.DispId (0x6002000F)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
         ]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Delete();
         
         [
             System.Runtime.InteropServices.DispId (0x60020010)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
         ]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [return: System.Runtime.InteropServices.ComAliasName("ZENVANIX.VELRILIN_BOOL")]
@@ -256,7 +256,7 @@ namespace ZENVANIX {
         
         [
             System.Runtime.InteropServices.DispId (0x60020011)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
         ]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [return: System.Runtime.InteropServices.ComAliasName("ZENVANIX.VELRILIN_BOOL")]
@@ -346,14 +346,14 @@ namespace ZENVANIX {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [
             System.Runtime.InteropServices.DispId (-4)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)
         ]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         System.Collections.IEnumerator GetEnumerator();
         
         [
             System.Runtime.InteropServices.DispId (0x60020005)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(65)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)
         ]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Add(
@@ -366,12 +366,12 @@ namespace ZENVANIX {
                     ref object RegensAdded);
         
         /// <summary>
-        /// TypeLibFunc value 1 is FRestricted: this member is hidden from scripting clients but
+        /// FRestricted: this member is hidden from scripting clients but
         /// still sits in its vtable slot, so it must not be removed or reordered even if unused.
         /// </summary>
         [
             System.Runtime.InteropServices.DispId (0x60020006)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)
         ]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         int _FindIndex(
@@ -380,7 +380,7 @@ namespace ZENVANIX {
         
         [
             System.Runtime.InteropServices.DispId (0x60020007)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)
         ]
         [return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -485,7 +485,7 @@ namespace ZENVANIX {
         int _TableEntryID {
             [
                 System.Runtime.InteropServices.DispId (0x60020006)
-                , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+                , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)
             ]
             [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -575,7 +575,7 @@ namespace ZENVANIX {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [
             System.Runtime.InteropServices.DispId (-4)
-            , System.Runtime.InteropServices.TypeLibFunc (((System.Int16)(1)))
+            , System.Runtime.InteropServices.TypeLibFunc (System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)
         ]
         [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         System.Collections.IEnumerator GetEnumerator();

@@ -7,7 +7,7 @@ namespace ZENVANIX {
     /// ComImport, the runtime calls through the vtable in declaration order. Members must therefore
     /// never be reordered, inserted or removed, or every later call will land on the wrong slot.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6A48110A-E531-11cf-A115-00A024158DAF")]
     [ComImport()]
     public interface Graphics : System.Collections.IEnumerable {
@@ -71,19 +71,19 @@ namespace ZENVANIX {
         /// through For Each instead.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743814)]
         void ApplyStyle([In()] [MarshalAs(UnmanagedType.Interface)] Style StyleToApply);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743815)]
         void CheckSpelling(
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary, 
@@ -105,13 +105,13 @@ namespace ZENVANIX {
         IGraphic AddHatch();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743817)]
         Style CreateStyle([In()] [MarshalAs(UnmanagedType.Interface)] Style BasedOn);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743818)]
         IGraphic AddObject(
@@ -130,7 +130,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object Anchor);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743819)]
         IGraphic AddLineTanArcPoint(
@@ -141,7 +141,7 @@ namespace ZENVANIX {
             [In()] double length);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743820)]
         IGraphic AddLineTanToArc(
@@ -151,7 +151,7 @@ namespace ZENVANIX {
             [In()] double Z0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743821)]
         IGraphic AddLineTanFromArc(
@@ -161,7 +161,7 @@ namespace ZENVANIX {
             [In()] double Z0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743822)]
         IGraphic AddLineTan2Arcs(
@@ -170,7 +170,7 @@ namespace ZENVANIX {
             [ComAliasName("ZENVANIX.VELRILIN_BOOL")] [In()] bool CounterClockwise);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743823)]
         IGraphic AddDimensionLeader(
@@ -180,7 +180,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.BStr)] string Text);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743824)]
         IGraphic AddDimensionBaseline(
@@ -190,7 +190,7 @@ namespace ZENVANIX {
             [In()] double Z0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743825)]
         IGraphic AddDimensionContinuous(
@@ -200,7 +200,7 @@ namespace ZENVANIX {
             [In()] double Z0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743826)]
         IGraphic AddDoubleLineSingle(
@@ -213,7 +213,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743827)]
         IGraphic AddDoubleLinePolygon(
@@ -227,7 +227,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743828)]
         IGraphic AddDoubleLineRectangle(
@@ -240,7 +240,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743829)]
         IGraphic AddDoubleLineRotatedRectangle(
@@ -254,7 +254,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743830)]
         IGraphic AddDoubleLinePerpendicular(
@@ -268,7 +268,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743831)]
         IGraphic AddDoubleLineMultiline(
@@ -278,7 +278,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743832)]
         IGraphic AddDoubleLineIrregularPolygon(
@@ -288,7 +288,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743833)]
         IGraphic AddDoubleLineParallel(
@@ -299,7 +299,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object DoubleLineOffset);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743834)]
         IGraphic AddCircleTanToArc(
@@ -312,7 +312,7 @@ namespace ZENVANIX {
             [In()] double Z1);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743835)]
         IGraphic AddCircleTanToLine(
@@ -325,7 +325,7 @@ namespace ZENVANIX {
             [In()] double Z1);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743836)]
         IGraphic AddCircleTan3Arcs(
@@ -334,7 +334,7 @@ namespace ZENVANIX {
             [In()] [MarshalAs(UnmanagedType.Interface)] IGraphic Arc3);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743837)]
         IGraphic AddArcTanToArc(
@@ -349,7 +349,7 @@ namespace ZENVANIX {
             [In()] double EndAngle);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743838)]
         IGraphic AddArcTanToLine(
@@ -364,7 +364,7 @@ namespace ZENVANIX {
             [In()] double EndAngle);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743839)]
         IGraphic AddArcTanTo3Arcs(
@@ -375,7 +375,7 @@ namespace ZENVANIX {
             [In()] double EndAngle);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743840)]
         IGraphic AddDimensionHorizontal(
@@ -390,7 +390,7 @@ namespace ZENVANIX {
             [In()] double Z2);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743841)]
         IGraphic AddDimensionVertical(
@@ -405,7 +405,7 @@ namespace ZENVANIX {
             [In()] double Z2);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743842)]
         IGraphic AddDimensionParallel(
@@ -420,7 +420,7 @@ namespace ZENVANIX {
             [In()] double Z2);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743843)]
         IGraphic AddDimensionRotated(
@@ -441,7 +441,7 @@ namespace ZENVANIX {
             [In()] double Z4);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743844)]
         IGraphic AddDimensionDatum(
@@ -456,7 +456,7 @@ namespace ZENVANIX {
             [In()] double Z2);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743845)]
         IGraphic AddDimensionAngular(
@@ -467,7 +467,7 @@ namespace ZENVANIX {
             [In()] double Z0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743846)]
         IGraphic AddDimensionRadius(
@@ -477,7 +477,7 @@ namespace ZENVANIX {
             [In()] double Z0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743847)]
         IGraphic AddDimensionDiameter(
@@ -528,17 +528,17 @@ namespace ZENVANIX {
         void Clear([Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object CosmeticOnly);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743852)]
         void ClearConstruction();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743853)]
         void Copy();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743854)]
         void Cut();
 
@@ -983,13 +983,13 @@ namespace ZENVANIX {
             [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] ref object Copy);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743896)]
         GraphicSet Explode();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743897)]
         GraphicSet LinearCopyAbsolute(
@@ -1004,7 +1004,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743898)]
         GraphicSet LinearCopyRelative(
@@ -1016,7 +1016,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743899)]
         GraphicSet LinearCopyAngle(
@@ -1031,7 +1031,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743900)]
         GraphicSet RadialCopyAbsolute(
@@ -1050,7 +1050,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743901)]
         GraphicSet RadialCopyAngle(
@@ -1068,7 +1068,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743902)]
         GraphicSet ArrayCopyAbsolute(
@@ -1085,7 +1085,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743903)]
         GraphicSet ArrayCopyRelative(
@@ -1098,7 +1098,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743904)]
         GraphicSet MirrorCopyLine(
@@ -1113,7 +1113,7 @@ namespace ZENVANIX {
             [Optional()] [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object Matrix);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743905)]
         GraphicSet MirrorCopyAngle(
@@ -1196,12 +1196,12 @@ namespace ZENVANIX {
         void Transform([In()] [MarshalAs(UnmanagedType.Interface)] IMatrix Transform);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743912)]
         void Align([In()] VelrilinAlignType AlignType);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(1610743913)]
         void AlignAlongLine(
             [In()] double X0, 
@@ -1212,7 +1212,7 @@ namespace ZENVANIX {
             [In()] double Z1);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(1610743914)]
         int _FindIndex([In()] int g);
 

@@ -10,7 +10,7 @@ namespace ZENVANIX
     /// through the vtable. Inserting, removing or reordering members shifts every later slot and
     /// calls the wrong native method.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("6A481101-E531-11CF-A115-00A024158DAF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6A481101-E531-11CF-A115-00A024158DAF")]
     public interface IApplication
     {
         /// <summary>
@@ -41,7 +41,7 @@ namespace ZENVANIX
         /// Write-only property. The optional Replace variant comes first and the text comes last,
         /// which is the order a COM put with an extra argument uses.
         /// </summary>
-        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x6002003c)]
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x6002003c)]
         void set_StatusDialogText([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Replace, [In, MarshalAs(UnmanagedType.BStr)] string p1);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002004a)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -50,13 +50,13 @@ namespace ZENVANIX
         /// Combines a base key with up to three modifier variants into one int key code, which
         /// KeyString turns back into text.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x60020052)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020052)]
         int BuildKeyCode([In] VelrilinKey BaseKey, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ModKey, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ModKey2, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ModKey3);
         /// <summary>
         /// The return carries the library's VELRILIN_BOOL alias but marshals as a .NET bool. Up to
         /// ten custom dictionaries can be passed as separate variants.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x60020053)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020053)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool CheckSpelling([In, MarshalAs(UnmanagedType.BStr)] string Word, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object IgnoreUppercase, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary2, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary3, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary4, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary5, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary6, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary7, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary8, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary9, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CustomDictionary10);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020054)]
@@ -71,10 +71,10 @@ namespace ZENVANIX
         /// Returns a VARIANT rather than a string, so the caller must check its runtime type before
         /// casting. Even the required prompt is passed by reference as a variant.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x60020057)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020057)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object InputBox([In, MarshalAs(UnmanagedType.Struct)] ref object bstrPrompt, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object bstrTitle, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object Default, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object sLeft, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object sTop, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object bstrHelpFile, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ulHelpContextID, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object sType);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x60020058)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020058)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string KeyString([In] int KeyCode, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object KeyCode2);
         /// <summary>
@@ -105,26 +105,26 @@ namespace ZENVANIX
         /// <summary>
         /// Unlike Undo and Redo, Times is required here.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x6002005f)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x6002005f)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Repeat([In, MarshalAs(UnmanagedType.Struct)] ref object Times);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x60020060)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020060)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object RunMacro([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Macro, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Arg1, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arg2, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Arg3, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arg4, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Arg5, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arg6, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Arg7, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arg8, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Arg9, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arg10, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Arg11, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arg12, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Arg13, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arg14, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Arg15, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Arg16);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0x60020061)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020061)]
         void SaveWorkspace([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object bstrFilename);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020062)]
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Undo([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Times);
         /// <summary>
-        /// Members flagged TypeLibFunc 1 are restricted internal entry points. They still occupy
+        /// Members flagged FRestricted are internal entry points. They still occupy
         /// slots and must stay in place, or the members after them move.
         /// </summary>
-        [DispId(0x60020063), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(0x60020063), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void _GDispatch([In] int hGraphic, [MarshalAs(UnmanagedType.IUnknown), In] object pIUnkOuter, [MarshalAs(UnmanagedType.Interface)] out IGraphic ppIGraphic, [MarshalAs(UnmanagedType.Interface)] out Graphics ppGraphics);
-        [TypeLibFunc((short) 1), DispId(0x60020064), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x60020064), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _TDispatch([In] int nFamilyIndex, [In] int nToolIndex, [MarshalAs(UnmanagedType.Interface)] out Tool ppTool);
-        [DispId(0x60020065), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60020065), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _VDispatch([In] int hViewport, [MarshalAs(UnmanagedType.Interface)] out View ppView, [MarshalAs(UnmanagedType.Interface)] out IDrawing ppIDrawing);
         /// <summary>
         /// The returned id is the only handle to this connection. Keep it and pass it to

@@ -10,7 +10,7 @@ namespace ZENVANIX
     /// so the GUID, member order and DispIds must match the registered type library or calls land
     /// on the wrong slot.
     /// </summary>
-    [ComImport, Guid("6A481145-E531-11CF-A115-00A024158DAF"), TypeLibType(0x1250)]
+    [ComImport, Guid("6A481145-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDispatchable)]
     public interface IBrushPattern
     {
         /// <summary>
@@ -29,11 +29,11 @@ namespace ZENVANIX
     /// Camera interface for the 3D view; the Guid and DispIds tie each member to the COM type
     /// library entry, so renumbering breaks binding.
     /// </summary>
-    [ComImport, Guid("6A481112-E531-11CF-A115-00A024158DAF"), TypeLibType(0x1040)]
+    [ComImport, Guid("6A481112-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICamera
     {
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(0x41), DispId(0x60020015), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020015), MethodImpl(MethodImplOptions.InternalCall)]
         ICamera Duplicate();
         [DispId(0x60020016), MethodImpl(MethodImplOptions.InternalCall)]
         void Orbit([In] double Angle, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object CameraCoordinates, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object XOrRight, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object YOrUp, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ZOrDirection);
@@ -54,10 +54,10 @@ namespace ZENVANIX
     }
 
     /// <summary>
-    /// Drawing interface. Members marked TypeLibFunc(0x41) are hidden in the type library but still
-    /// callable through this binding.
+    /// Drawing interface. Members marked FRestricted and FHidden are hidden in the type library but
+    /// still callable through this binding.
     /// </summary>
-    [ComImport, Guid("6A481107-E531-11CF-A115-00A024158DAF"), TypeLibType(0x1040)]
+    [ComImport, Guid("6A481107-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDrawing
     {
         [DispId(0x60020021), MethodImpl(MethodImplOptions.InternalCall)]
@@ -70,16 +70,16 @@ namespace ZENVANIX
         [DispId(0x60020024), MethodImpl(MethodImplOptions.InternalCall)]
         void InsertFile([MarshalAs(UnmanagedType.BStr)] string Filename, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object pReserved);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(0x41), DispId(0x60020025), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020025), MethodImpl(MethodImplOptions.InternalCall)]
         Window NewWindow();
-        [DispId(0x60020026), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020026), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Paste();
-        [DispId(0x60020027), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020027), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void PasteSpecial([Optional, In, MarshalAs(UnmanagedType.Struct)] ref object DataType, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Link, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object DisplayAsIcon, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object IconFileName, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object IconIndex, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object IconLabel, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object XRef, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object YRef, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ZRef, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Width, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Height, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Anchor);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60020028), MethodImpl(MethodImplOptions.InternalCall)]
         PickResult PickInteractive([In] VelrilinPickType Type, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object TopLevel, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Arcs, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Text, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Segments, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Blocks, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Invisible);
-        [DispId(0x60020029), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020029), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void PrintOut([Optional, In, MarshalAs(UnmanagedType.Struct)] ref object From, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object To, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Copies, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ActivePrinter, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object OutputFileName, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object FitToPage, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Collate);
         /// <summary>
         /// VELRILIN_BOOL is aliased to bool here, so the COM value is marshalled as a
@@ -89,7 +89,7 @@ namespace ZENVANIX
         [DispId(0x6002002a), MethodImpl(MethodImplOptions.InternalCall)]
         bool Redo([Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Times);
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
-        [DispId(0x6002002b), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6002002b), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         bool Repeat([In, MarshalAs(UnmanagedType.Struct)] ref object Times);
         [DispId(0x6002002c), MethodImpl(MethodImplOptions.InternalCall)]
         void Save();
@@ -99,9 +99,9 @@ namespace ZENVANIX
         void SaveCopyAs([In, MarshalAs(UnmanagedType.BStr)] string Filename, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Filter);
         [DispId(0x6002002f), MethodImpl(MethodImplOptions.InternalCall)]
         void SelectAll();
-        [DispId(0x60020030), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020030), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Send([In, MarshalAs(UnmanagedType.Struct)] ref object Recipients, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Subject, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Message, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object CCRecipients, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object BCCRecipients, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ReturnReceipt);
-        [DispId(0x60020031), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020031), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void SendMail();
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020032)]
@@ -110,7 +110,7 @@ namespace ZENVANIX
         void UndoClear();
         [DispId(0x60020034), MethodImpl(MethodImplOptions.InternalCall)]
         void UnselectAll();
-        [DispId(0x60020035), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020035), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void UpdateLink([Optional, In, MarshalAs(UnmanagedType.Struct)] ref object LinkName);
         [DispId(0x60020039), MethodImpl(MethodImplOptions.InternalCall)]
         void RenderScenesGraphicsUpdate([In, MarshalAs(UnmanagedType.IDispatch)] object pDisp, [ComAliasName("ZENVANIX.VelrilinRenderGraphicUpdate"), In] VelrilinRenderGraphicUpdate flag);
@@ -126,13 +126,13 @@ namespace ZENVANIX
     /// DefaultMember("Name") names a default member that is not declared on this interface, so
     /// late-bound default access depends on the COM object.
     /// </summary>
-    [ComImport, Guid("6A481100-E531-11CF-A115-00A024158DAF"), TypeLibType(0x1040), DefaultMember("Name")]
+    [ComImport, Guid("6A481100-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Name")]
     public interface IGlobal
     {
-        [DispId(0x60020013), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
+        [DispId(0x60020013), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         int BuildKeyCode([In] VelrilinKey BaseKey, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ModKey, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ModKey2, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ModKey3);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020014), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020014), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         string KeyString([In] int KeyCode, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object KeyCode2);
     }
 }

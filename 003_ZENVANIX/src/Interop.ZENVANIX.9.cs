@@ -87,7 +87,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Wrapper function for [-4] get__NewEnum
         /// </summary>
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId((-4))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
@@ -99,7 +99,7 @@ namespace ZENVANIX {
         /// Function ApplyStyle
         /// </summary>
         [DispId(01610743814)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ApplyStyle([In()]
         [MarshalAs(UnmanagedType.Interface)]
@@ -109,7 +109,7 @@ namespace ZENVANIX {
         /// Function CheckSpelling
         /// </summary>
         [DispId(01610743815)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CheckSpelling(
                     [In()]
@@ -164,7 +164,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddHatch
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743816)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -174,7 +174,7 @@ namespace ZENVANIX {
         /// Function CreateStyle
         /// </summary>
         [DispId(01610743817)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Style CreateStyle(
@@ -186,7 +186,7 @@ namespace ZENVANIX {
         /// Function AddObject
         /// </summary>
         [DispId(01610743818)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddObject(
@@ -246,7 +246,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineTanArcPoint
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743819)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -267,7 +267,7 @@ namespace ZENVANIX {
         /// Function AddLineTanToArc
         /// </summary>
         [DispId(01610743820)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineTanToArc(
@@ -285,7 +285,7 @@ namespace ZENVANIX {
         /// Function AddLineTanFromArc
         /// </summary>
         [DispId(01610743821)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineTanFromArc(
@@ -303,7 +303,7 @@ namespace ZENVANIX {
         /// Function AddLineTan2Arcs
         /// </summary>
         [DispId(01610743822)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineTan2Arcs(
@@ -321,7 +321,7 @@ namespace ZENVANIX {
         /// Function AddDimensionLeader
         /// </summary>
         [DispId(01610743823)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionLeader(
@@ -340,7 +340,7 @@ namespace ZENVANIX {
         /// Function AddDimensionBaseline
         /// </summary>
         [DispId(01610743824)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionBaseline(
@@ -358,7 +358,7 @@ namespace ZENVANIX {
         /// Function AddDimensionContinuous
         /// </summary>
         [DispId(01610743825)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionContinuous(
@@ -376,7 +376,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLineSingle
         /// </summary>
         [DispId(01610743826)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLineSingle(
@@ -401,7 +401,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLinePolygon
         /// </summary>
         [DispId(01610743827)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLinePolygon(
@@ -427,7 +427,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLineRectangle
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743828)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -453,7 +453,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLineRotatedRectangle
         /// </summary>
         [DispId(01610743829)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLineRotatedRectangle(
@@ -479,7 +479,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLinePerpendicular
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743830)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -508,7 +508,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLineMultiline
         /// </summary>
         [DispId(01610743831)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLineMultiline(
@@ -526,7 +526,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLineIrregularPolygon
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743832)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -546,7 +546,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLineParallel
         /// </summary>
         [DispId(01610743833)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLineParallel(
@@ -568,7 +568,7 @@ namespace ZENVANIX {
         /// Function AddCircleTanToArc
         /// </summary>
         [DispId(01610743834)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCircleTanToArc(
@@ -592,7 +592,7 @@ namespace ZENVANIX {
         /// Function AddCircleTanToLine
         /// </summary>
         [DispId(01610743835)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCircleTanToLine(
@@ -615,7 +615,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCircleTan3Arcs
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743836)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -634,7 +634,7 @@ namespace ZENVANIX {
         /// Function AddArcTanToArc
         /// </summary>
         [DispId(01610743837)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcTanToArc(
@@ -662,7 +662,7 @@ namespace ZENVANIX {
         /// Function AddArcTanToLine
         /// </summary>
         [DispId(01610743838)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcTanToLine(
@@ -690,7 +690,7 @@ namespace ZENVANIX {
         /// Function AddArcTanTo3Arcs
         /// </summary>
         [DispId(01610743839)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcTanTo3Arcs(
@@ -711,7 +711,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionHorizontal
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743840)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -738,7 +738,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionVertical
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743841)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -765,7 +765,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionParallel
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743842)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -793,7 +793,7 @@ namespace ZENVANIX {
         /// Function AddDimensionRotated
         /// </summary>
         [DispId(01610743843)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionRotated(
@@ -832,7 +832,7 @@ namespace ZENVANIX {
         /// Function AddDimensionDatum
         /// </summary>
         [DispId(01610743844)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionDatum(
@@ -858,7 +858,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionAngular
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743845)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -880,7 +880,7 @@ namespace ZENVANIX {
         /// Function AddDimensionRadius
         /// </summary>
         [DispId(01610743846)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionRadius(
@@ -897,7 +897,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionDiameter
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743847)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -965,7 +965,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function CalcBoundingBox
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743850)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -989,7 +989,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function ClearConstruction
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743852)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ClearConstruction();
@@ -997,7 +997,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Copy
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743853)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Copy();
@@ -1005,7 +1005,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Cut
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743854)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Cut();
@@ -1014,7 +1014,7 @@ namespace ZENVANIX {
         /// Void Draw
         /// </summary>
         [DispId(01610743855)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Draw([In()]
         [MarshalAs(UnmanagedType.Struct)]
@@ -1735,7 +1735,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function CreateBlock
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743893)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1773,7 +1773,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddBlockInsertion
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743894)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1814,7 +1814,7 @@ namespace ZENVANIX {
         /// Function AddGroup
         /// </summary>
         [DispId(01610743895)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddGroup(
@@ -1830,7 +1830,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Explode
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743896)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1840,7 +1840,7 @@ namespace ZENVANIX {
         /// Function LinearCopyAbsolute
         /// </summary>
         [DispId(01610743897)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet LinearCopyAbsolute(
@@ -1878,7 +1878,7 @@ namespace ZENVANIX {
         /// Function LinearCopyRelative
         /// </summary>
         [DispId(01610743898)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet LinearCopyRelative(
@@ -1903,7 +1903,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function LinearCopyAngle
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743899)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1943,7 +1943,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function RadialCopyAbsolute
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743900)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1991,7 +1991,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function RadialCopyAngle
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743901)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2037,7 +2037,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function ArrayCopyAbsolute
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743902)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2081,7 +2081,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function ArrayCopyRelative
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743903)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2111,7 +2111,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function MirrorCopyLine
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743904)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2145,7 +2145,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function MirrorCopyAngle
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743905)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2188,7 +2188,7 @@ namespace ZENVANIX {
         /// Function Scale
         /// </summary>
         [DispId(01610743906)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMatrix Scale(
@@ -2215,7 +2215,7 @@ namespace ZENVANIX {
         /// Function RotateAxis
         /// </summary>
         [DispId(01610743907)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMatrix RotateAxis(
@@ -2250,7 +2250,7 @@ namespace ZENVANIX {
         /// Function RotateAbsolute
         /// </summary>
         [DispId(01610743908)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMatrix RotateAbsolute(
@@ -2288,7 +2288,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function MoveAbsolute
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743909)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2316,7 +2316,7 @@ namespace ZENVANIX {
         /// Function MoveRelative
         /// </summary>
         [DispId(01610743910)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMatrix MoveRelative(
@@ -2331,7 +2331,7 @@ namespace ZENVANIX {
         /// Void Transform
         /// </summary>
         [DispId(01610743911)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Transform(
                     [In()]
@@ -2341,7 +2341,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Void Align
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743912)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Align([In()]
@@ -2351,7 +2351,7 @@ namespace ZENVANIX {
         /// Void AlignAlongLine
         /// </summary>
         [DispId(01610743913)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AlignAlongLine([In()]
         double X0, [In()]
@@ -2364,7 +2364,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function _FindIndex
         /// </summary>
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(01610743914)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int _FindIndex([In()]
@@ -2383,7 +2383,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddPolys
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743916)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2396,7 +2396,7 @@ namespace ZENVANIX {
         /// Void CreateDragOutline
         /// </summary>
         [DispId(01610743917)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CreateDragOutline([In()]
         [Out()]
@@ -2406,7 +2406,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddPolylines
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743918)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2613,9 +2613,9 @@ namespace ZENVANIX {
         /// </summary>
         [DispId(01610743934)]
         Properties Properties {
-            // The TypeLibFunc value 65 combines the restricted and hidden flags. The getter is
+            // The TypeLibFunc value combines the restricted and hidden flags. The getter is
             // left out of browsing, but its slot and DispId must stay as declared.
-            [TypeLibFunc(((short)(65)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [DispId(01610743934)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -2625,7 +2625,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property Style
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743935)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
@@ -2635,7 +2635,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property Style
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(01610743935)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
@@ -2685,9 +2685,9 @@ namespace ZENVANIX {
         /// </summary>
         [DispId(01610743941)]
         int _TableEntryID {
-            // The TypeLibFunc value 1 marks this getter as restricted in the type library. It
+            // FRestricted marks this getter as restricted in the type library. It
             // keeps its vtable slot, and removing it would shift every member declared after it.
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(01610743941)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -2704,7 +2704,7 @@ namespace ZENVANIX {
         /// Function Duplicate
         /// </summary>
         [DispId(01610743943)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Layer Duplicate(
@@ -2752,7 +2752,7 @@ namespace ZENVANIX {
         /// Function AddRegion
         /// </summary>
         [DispId(01610743948)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddRegion(

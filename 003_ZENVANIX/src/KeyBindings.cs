@@ -8,7 +8,7 @@ namespace ZENVANIX
     /// Imported COM interface: calls go to the application's object, so member order must match its
     /// vtable order; reordering or inserting members would call the wrong slots.
     /// </summary>
-    [ComImport, Guid("6A481127-E531-11CF-A115-00A024158DAF"), TypeLibType((short) 0x1250)]
+    [ComImport, Guid("6A481127-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDispatchable)]
     public interface KeyBindings : IEnumerable
     {
         [DispId(0x60020000)]
@@ -34,7 +34,7 @@ namespace ZENVANIX
         /// DispId -4 marks the enumerator member, and the custom marshaler wraps the returned
         /// IEnumVARIANT so that foreach works from .NET.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

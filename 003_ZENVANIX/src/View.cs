@@ -8,7 +8,7 @@ namespace ZENVANIX {
     /// it stands, including the underscore members that look internal.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("6A481110-E531-11CF-A115-00A024158DAF")]
     public interface View {
         
@@ -167,12 +167,12 @@ namespace ZENVANIX {
             // The TypeLibFunc flags are copied from the type library and affect only how tools
             // present the member, not how calls are made.
             [System.Runtime.InteropServices.DispIdAttribute(1610743825)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743825)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -307,7 +307,7 @@ namespace ZENVANIX {
         [System.Runtime.InteropServices.DispIdAttribute(1610743846)]
         int _Handle {
             [System.Runtime.InteropServices.DispIdAttribute(1610743846)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -386,7 +386,7 @@ namespace ZENVANIX {
         /// after it are optional.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743854)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         PickResult PickPolygon(
@@ -403,7 +403,7 @@ namespace ZENVANIX {
         /// (min, max) pairs, so the six doubles must be passed in exactly that sequence.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743855)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         PickResult PickCube(
@@ -589,11 +589,11 @@ namespace ZENVANIX {
         IMatrix _Matrix {
             [System.Runtime.InteropServices.DispIdAttribute(1610743872)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743872)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]

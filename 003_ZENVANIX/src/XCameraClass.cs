@@ -12,11 +12,11 @@ namespace ZENVANIX
     public class XCameraClass : ICamera, XCamera
     {
         /// <summary>
-        /// TypeLibFunc 0x41 marks this member as restricted and hidden in the type library. It
+        /// TypeLibFunc marks this member as restricted and hidden in the type library. It
         /// returns a new interface reference, not this wrapper.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0x60030015), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41)]
+        [DispId(0x60030015), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern ICamera Duplicate();
         /// <summary>
         /// Omitted optional VARIANT arguments reach COM as missing parameters. Pass Type.Missing

@@ -33,15 +33,15 @@ namespace ZENVANIX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030024)]
         public virtual extern void InsertFile([MarshalAs(UnmanagedType.BStr)] string Filename, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object pReserved);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030025)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030025)]
         public virtual extern Window NewWindow();
-        [DispId(0x60030026), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030026), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Paste();
         /// <summary>
         /// Twelve optional VARIANT arguments, all by reference. Every slot needs a variable,
         /// usually holding Type.Missing, because C# ref parameters cannot take literals.
         /// </summary>
-        [DispId(0x60030027), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030027), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PasteSpecial([Optional, In, MarshalAs(UnmanagedType.Struct)] ref object DataType, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Link, [MarshalAs(UnmanagedType.Struct), In, Optional] ref object DisplayAsIcon, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object IconFileName, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object IconIndex, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object IconLabel, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object XRef, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object YRef, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object ZRef, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Width, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Height, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Anchor);
         /// <summary>
         /// Type is a plain enum and is required. The six filter flags after it are optional
@@ -51,10 +51,10 @@ namespace ZENVANIX
         [DispId(0x60030028), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern PickResult PickInteractive([In] VelrilinPickType Type, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object TopLevel, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Arcs, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Text, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object Segments, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Blocks, [MarshalAs(UnmanagedType.Struct), In, Optional] ref object Invisible);
         /// <summary>
-        /// Restricted and hidden member, as marked by TypeLibFunc 0x41. All print options are
+        /// Restricted and hidden member, as marked by TypeLibFunc. All print options are
         /// optional VARIANTs.
         /// </summary>
-        [DispId(0x60030029), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030029), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PrintOut([MarshalAs(UnmanagedType.Struct), In, Optional] ref object From, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object To, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object Copies, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ActivePrinter, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object OutputFileName, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object FitToPage, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object Collate);
         /// <summary>
         /// The return value carries the library's VELRILIN_BOOL alias and is surfaced as a .NET
@@ -67,7 +67,7 @@ namespace ZENVANIX
         /// Unlike Undo and Redo, Times is not optional here. A value must always be supplied.
         /// </summary>
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
-        [DispId(0x6003002b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41)]
+        [DispId(0x6003002b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern bool Repeat([In, MarshalAs(UnmanagedType.Struct)] ref object Times);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003002c)]
         public virtual extern void Save();
@@ -86,9 +86,9 @@ namespace ZENVANIX
         /// <summary>
         /// Recipients is required. The other five mail fields are optional VARIANTs.
         /// </summary>
-        [DispId(0x60030030), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41)]
+        [DispId(0x60030030), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void Send([In, MarshalAs(UnmanagedType.Struct)] ref object Recipients, [MarshalAs(UnmanagedType.Struct), In, Optional] ref object Subject, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object Message, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object CCRecipients, [Optional, MarshalAs(UnmanagedType.Struct), In] ref object BCCRecipients, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ReturnReceipt);
-        [TypeLibFunc((short) 0x41), DispId(0x60030031), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60030031), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SendMail();
         [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         [DispId(0x60030032), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -97,7 +97,7 @@ namespace ZENVANIX
         public virtual extern void UndoClear();
         [DispId(0x60030034), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void UnselectAll();
-        [TypeLibFunc((short) 0x41), DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void UpdateLink([Optional, MarshalAs(UnmanagedType.Struct), In] ref object LinkName);
         /// <summary>
         /// pDisp is marshalled as IDispatch, so the object passed must expose IDispatch. The flag

@@ -16,14 +16,14 @@ namespace ZENVANIX
         /// BaseKey is required. The up to three modifiers are optional VARIANTs and are combined by
         /// the application into one int code.
         /// </summary>
-        [DispId(0x60030013), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030013), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int BuildKeyCode([In] VelrilinKey BaseKey, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object ModKey, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object ModKey2, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object ModKey3);
         /// <summary>
         /// Turns a key code into text, returned as a BSTR. KeyCode2 is an optional second code
         /// passed as a VARIANT.
         /// </summary>
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030014)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030014)]
         public virtual extern string KeyString([In] int KeyCode, [MarshalAs(UnmanagedType.Struct), Optional, In] ref object KeyCode2);
     }
 }

@@ -7,7 +7,7 @@ namespace ZENVANIX
     /// COM coclass wrapper: every member is implemented by the engine, so signatures, DispIds and
     /// marshaling must match the type library exactly or calls bind to the wrong slot.
     /// </summary>
-    [ComImport, Guid("6A481805-E531-11CF-A115-00A024158DAF"), ClassInterface((short) 0), TypeLibType(2)]
+    [ComImport, Guid("6A481805-E531-11CF-A115-00A024158DAF"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class XMatrixClass : IMatrix, XMatrix
     {
         /// <summary>

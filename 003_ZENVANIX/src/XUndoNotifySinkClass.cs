@@ -6,7 +6,7 @@ namespace ZENVANIX
     /// <summary>
     /// Sink called by the engine when an undo or redo reaches the notifying object.
     /// </summary>
-    [ComImport, Guid("6A481817-E531-11CF-A115-00A024158DAF"), ClassInterface((short) 0), TypeLibType(530)]
+    [ComImport, Guid("6A481817-E531-11CF-A115-00A024158DAF"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FRestricted)]
     public class XUndoNotifySinkClass : IUndoNotifySink, XUndoNotifySink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
