@@ -6,54 +6,6 @@ namespace ZENVANIX
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// ComImport interface for a COM brush pattern; its members are implemented by the COM object,
-    /// so the GUID, member order and DispIds must match the registered type library or calls land
-    /// on the wrong slot.
-    /// </summary>
-    [ComImport, Guid("6A481145-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDispatchable)]
-    public interface IBrushPattern
-    {
-        /// <summary>
-        /// AddItem takes no Width or Height, while GetItem and SetItem do, so an item read back can
-        /// carry two values that were never passed in.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]
-        void AddItem([In, MarshalAs(UnmanagedType.Struct)] ref object Dashes, [In] double XOrigin, [In] double YOrigin, [In] double Angle);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)]
-        void GetItem([In] int Index, [MarshalAs(UnmanagedType.Struct)] out object Dashes, out double XOrigin, out double YOrigin, out double Width, out double Height, out double Angle);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
-        void SetItem([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] ref object Dashes, [In] double XOrigin, [In] double YOrigin, [In] double Width, [In] double Height, [In] double Angle);
-    }
-
-    /// <summary>
-    /// Camera interface for the 3D view; the Guid and DispIds tie each member to the COM type
-    /// library entry, so renumbering breaks binding.
-    /// </summary>
-    [ComImport, Guid("6A481112-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface ICamera
-    {
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0x60020015), MethodImpl(MethodImplOptions.InternalCall)]
-        ICamera Duplicate();
-        [DispId(0x60020016), MethodImpl(MethodImplOptions.InternalCall)]
-        void Orbit([In] double Angle, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object CameraCoordinates, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object XOrRight, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object YOrUp, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ZOrDirection);
-        [DispId(0x60020017), MethodImpl(MethodImplOptions.InternalCall)]
-        void Pan([In] double AngleRight);
-        [DispId(0x60020018), MethodImpl(MethodImplOptions.InternalCall)]
-        void Rotate([In] double Angle, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object CameraCoordinates, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object XOrRight, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object YOrUp, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ZOrDirection);
-        [DispId(0x60020019), MethodImpl(MethodImplOptions.InternalCall)]
-        void Slide([In] double DistanceUp, [In] double DistanceRight);
-        [DispId(0x6002001a), MethodImpl(MethodImplOptions.InternalCall)]
-        void Tilt([In] double AngleUp);
-        [DispId(0x6002001b), MethodImpl(MethodImplOptions.InternalCall)]
-        void Track([In] double DistanceForward);
-        [DispId(0x6002001c), MethodImpl(MethodImplOptions.InternalCall)]
-        void Zoom([In] double ZoomFactor);
-        [DispId(0x6002001d), MethodImpl(MethodImplOptions.InternalCall)]
-        void CameraSetSpaceParameters([In, MarshalAs(UnmanagedType.Interface)] IVertex pvPos, [In, MarshalAs(UnmanagedType.Interface)] IVertex pvLook, [In, MarshalAs(UnmanagedType.Interface)] IVertex pvU);
-    }
-
-    /// <summary>
     /// Drawing interface. Members marked FRestricted and FHidden are hidden in the type library but
     /// still callable through this binding.
     /// </summary>
@@ -120,19 +72,5 @@ namespace ZENVANIX
         VelrilinEditContentModeType StartEditContent([In, MarshalAs(UnmanagedType.IDispatch)] object prop);
         [DispId(0x60020041), MethodImpl(MethodImplOptions.InternalCall)]
         VelrilinEditContentModeType FinishEditContent();
-    }
-
-    /// <summary>
-    /// DefaultMember("Name") names a default member that is not declared on this interface, so
-    /// late-bound default access depends on the COM object.
-    /// </summary>
-    [ComImport, Guid("6A481100-E531-11CF-A115-00A024158DAF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Name")]
-    public interface IGlobal
-    {
-        [DispId(0x60020013), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        int BuildKeyCode([In] VelrilinKey BaseKey, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ModKey, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ModKey2, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object ModKey3);
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020014), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        string KeyString([In] int KeyCode, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object KeyCode2);
     }
 }
