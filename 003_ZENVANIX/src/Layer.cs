@@ -18,11 +18,11 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property
         /// </summary>
-        [DispId(01610743808)]
+        [DispId(1610743808)]
         IApplication Application {
             // The getter returns the application as a COM interface pointer. The runtime wraps it
             // in a callable wrapper whose lifetime follows normal COM reference counting.
-            [DispId(01610743808)]
+            [DispId(1610743808)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -31,12 +31,12 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property
         /// </summary>
-        [DispId(01610743809)]
+        [DispId(1610743809)]
         int Count {
             // Count is read straight from the native side on every call. It can change between
             // calls as graphics are added or removed, so a cached value may go stale during a
             // loop.
-            [DispId(01610743809)]
+            [DispId(1610743809)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -44,11 +44,11 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property
         /// </summary>
-        [DispId(01610743810)]
+        [DispId(1610743810)]
         IDrawing Drawing {
             // The owning drawing is returned as an interface pointer. The accessor repeats the
             // property's DispId, as all accessors in this interface do.
-            [DispId(01610743810)]
+            [DispId(1610743810)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -74,11 +74,11 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property
         /// </summary>
-        [DispId(01610743812)]
+        [DispId(1610743812)]
         object Parent {
             // The parent comes back as a plain IDispatch, not a typed interface. Callers must cast
             // it or use late binding, because this declaration fixes no single parent type.
-            [DispId(01610743812)]
+            [DispId(1610743812)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
@@ -98,7 +98,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function ApplyStyle
         /// </summary>
-        [DispId(01610743814)]
+        [DispId(1610743814)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ApplyStyle([In()]
@@ -108,7 +108,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function CheckSpelling
         /// </summary>
-        [DispId(01610743815)]
+        [DispId(1610743815)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CheckSpelling(
@@ -165,7 +165,7 @@ namespace ZENVANIX {
         /// Function AddHatch
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743816)]
+        [DispId(1610743816)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddHatch();
@@ -173,7 +173,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function CreateStyle
         /// </summary>
-        [DispId(01610743817)]
+        [DispId(1610743817)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -185,7 +185,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddObject
         /// </summary>
-        [DispId(01610743818)]
+        [DispId(1610743818)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -247,7 +247,7 @@ namespace ZENVANIX {
         /// Function AddLineTanArcPoint
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743819)]
+        [DispId(1610743819)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineTanArcPoint(
@@ -266,7 +266,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineTanToArc
         /// </summary>
-        [DispId(01610743820)]
+        [DispId(1610743820)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -284,7 +284,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineTanFromArc
         /// </summary>
-        [DispId(01610743821)]
+        [DispId(1610743821)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -302,7 +302,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineTan2Arcs
         /// </summary>
-        [DispId(01610743822)]
+        [DispId(1610743822)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -320,7 +320,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionLeader
         /// </summary>
-        [DispId(01610743823)]
+        [DispId(1610743823)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -339,7 +339,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionBaseline
         /// </summary>
-        [DispId(01610743824)]
+        [DispId(1610743824)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -357,7 +357,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionContinuous
         /// </summary>
-        [DispId(01610743825)]
+        [DispId(1610743825)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -375,7 +375,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLineSingle
         /// </summary>
-        [DispId(01610743826)]
+        [DispId(1610743826)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -400,7 +400,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLinePolygon
         /// </summary>
-        [DispId(01610743827)]
+        [DispId(1610743827)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -428,7 +428,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLineRectangle
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743828)]
+        [DispId(1610743828)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLineRectangle(
@@ -452,7 +452,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLineRotatedRectangle
         /// </summary>
-        [DispId(01610743829)]
+        [DispId(1610743829)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -480,7 +480,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLinePerpendicular
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743830)]
+        [DispId(1610743830)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLinePerpendicular(
@@ -507,7 +507,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLineMultiline
         /// </summary>
-        [DispId(01610743831)]
+        [DispId(1610743831)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -527,7 +527,7 @@ namespace ZENVANIX {
         /// Function AddDoubleLineIrregularPolygon
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743832)]
+        [DispId(1610743832)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDoubleLineIrregularPolygon(
@@ -545,7 +545,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDoubleLineParallel
         /// </summary>
-        [DispId(01610743833)]
+        [DispId(1610743833)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -567,7 +567,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCircleTanToArc
         /// </summary>
-        [DispId(01610743834)]
+        [DispId(1610743834)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -591,7 +591,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCircleTanToLine
         /// </summary>
-        [DispId(01610743835)]
+        [DispId(1610743835)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -616,7 +616,7 @@ namespace ZENVANIX {
         /// Function AddCircleTan3Arcs
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743836)]
+        [DispId(1610743836)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCircleTan3Arcs(
@@ -633,7 +633,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcTanToArc
         /// </summary>
-        [DispId(01610743837)]
+        [DispId(1610743837)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -661,7 +661,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcTanToLine
         /// </summary>
-        [DispId(01610743838)]
+        [DispId(1610743838)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -689,7 +689,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcTanTo3Arcs
         /// </summary>
-        [DispId(01610743839)]
+        [DispId(1610743839)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -712,7 +712,7 @@ namespace ZENVANIX {
         /// Function AddDimensionHorizontal
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743840)]
+        [DispId(1610743840)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionHorizontal(
@@ -739,7 +739,7 @@ namespace ZENVANIX {
         /// Function AddDimensionVertical
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743841)]
+        [DispId(1610743841)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionVertical(
@@ -766,7 +766,7 @@ namespace ZENVANIX {
         /// Function AddDimensionParallel
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743842)]
+        [DispId(1610743842)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionParallel(
@@ -792,7 +792,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionRotated
         /// </summary>
-        [DispId(01610743843)]
+        [DispId(1610743843)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -831,7 +831,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionDatum
         /// </summary>
-        [DispId(01610743844)]
+        [DispId(1610743844)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -859,7 +859,7 @@ namespace ZENVANIX {
         /// Function AddDimensionAngular
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743845)]
+        [DispId(1610743845)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionAngular(
@@ -879,7 +879,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDimensionRadius
         /// </summary>
-        [DispId(01610743846)]
+        [DispId(1610743846)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -898,7 +898,7 @@ namespace ZENVANIX {
         /// Function AddDimensionDiameter
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743847)]
+        [DispId(1610743847)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDimensionDiameter(
@@ -915,7 +915,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Add
         /// </summary>
-        [DispId(01610743848)]
+        [DispId(1610743848)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic Add(
@@ -947,7 +947,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddGraphic
         /// </summary>
-        [DispId(01610743849)]
+        [DispId(1610743849)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddGraphic(
                     [In()]
@@ -966,7 +966,7 @@ namespace ZENVANIX {
         /// Function CalcBoundingBox
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743850)]
+        [DispId(1610743850)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         BoundingBox CalcBoundingBox(
@@ -978,7 +978,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Void Clear
         /// </summary>
-        [DispId(01610743851)]
+        [DispId(1610743851)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Clear(
                     [In()]
@@ -990,7 +990,7 @@ namespace ZENVANIX {
         /// Function ClearConstruction
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743852)]
+        [DispId(1610743852)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ClearConstruction();
         
@@ -998,7 +998,7 @@ namespace ZENVANIX {
         /// Function Copy
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743853)]
+        [DispId(1610743853)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Copy();
         
@@ -1006,14 +1006,14 @@ namespace ZENVANIX {
         /// Function Cut
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743854)]
+        [DispId(1610743854)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Cut();
         
         /// <summary>
         /// Void Draw
         /// </summary>
-        [DispId(01610743855)]
+        [DispId(1610743855)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Draw([In()]
@@ -1023,7 +1023,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Remove
         /// </summary>
-        [DispId(01610743856)]
+        [DispId(1610743856)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic Remove(
@@ -1034,21 +1034,21 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Select
         /// </summary>
-        [DispId(01610743857)]
+        [DispId(1610743857)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Select();
         
         /// <summary>
         /// Function Unselect
         /// </summary>
-        [DispId(01610743858)]
+        [DispId(1610743858)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Unselect();
         
         /// <summary>
         /// Function AddConstructionAngularLine
         /// </summary>
-        [DispId(01610743859)]
+        [DispId(1610743859)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddConstructionAngularLine(
@@ -1068,7 +1068,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddConstructionHorizontalLine
         /// </summary>
-        [DispId(01610743860)]
+        [DispId(1610743860)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddConstructionHorizontalLine(
@@ -1082,7 +1082,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddConstructionVerticalLine
         /// </summary>
-        [DispId(01610743861)]
+        [DispId(1610743861)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddConstructionVerticalLine(
@@ -1096,7 +1096,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddConstructionCenterAndPointCircle
         /// </summary>
-        [DispId(01610743862)]
+        [DispId(1610743862)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddConstructionCenterAndPointCircle(
@@ -1116,7 +1116,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddConstructionDoublePointCircle
         /// </summary>
-        [DispId(01610743863)]
+        [DispId(1610743863)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddConstructionDoublePointCircle(
@@ -1136,7 +1136,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddConstructionTriplePointCircle
         /// </summary>
-        [DispId(01610743864)]
+        [DispId(1610743864)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddConstructionTriplePointCircle(
@@ -1162,7 +1162,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddDot
         /// </summary>
-        [DispId(01610743865)]
+        [DispId(1610743865)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddDot(
@@ -1176,7 +1176,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddStar
         /// </summary>
-        [DispId(01610743866)]
+        [DispId(1610743866)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddStar(
@@ -1190,7 +1190,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddSquare
         /// </summary>
-        [DispId(01610743867)]
+        [DispId(1610743867)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddSquare(
@@ -1204,7 +1204,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCross
         /// </summary>
-        [DispId(01610743868)]
+        [DispId(1610743868)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCross(
@@ -1218,7 +1218,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCircle
         /// </summary>
-        [DispId(01610743869)]
+        [DispId(1610743869)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCircle(
@@ -1232,7 +1232,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineSingle
         /// </summary>
-        [DispId(01610743870)]
+        [DispId(1610743870)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineSingle(
@@ -1252,7 +1252,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLinePolygon
         /// </summary>
-        [DispId(01610743871)]
+        [DispId(1610743871)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLinePolygon(
@@ -1274,7 +1274,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineRectangle
         /// </summary>
-        [DispId(01610743872)]
+        [DispId(1610743872)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineRectangle(
@@ -1294,7 +1294,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineRotatedRectangle
         /// </summary>
-        [DispId(01610743873)]
+        [DispId(1610743873)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineRotatedRectangle(
@@ -1316,7 +1316,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLinePerpendicular
         /// </summary>
-        [DispId(01610743874)]
+        [DispId(1610743874)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLinePerpendicular(
@@ -1339,7 +1339,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineParallel
         /// </summary>
-        [DispId(01610743875)]
+        [DispId(1610743875)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineParallel(
@@ -1356,7 +1356,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineMultiline
         /// </summary>
-        [DispId(01610743876)]
+        [DispId(1610743876)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineMultiline(
@@ -1370,7 +1370,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddLineIrregularPolygon
         /// </summary>
-        [DispId(01610743877)]
+        [DispId(1610743877)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddLineIrregularPolygon(
@@ -1384,7 +1384,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCurveBezier
         /// </summary>
-        [DispId(01610743878)]
+        [DispId(1610743878)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCurveBezier(
@@ -1398,7 +1398,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCurveSpline
         /// </summary>
-        [DispId(01610743879)]
+        [DispId(1610743879)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCurveSpline(
@@ -1412,7 +1412,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCircleCenterAndPoint
         /// </summary>
-        [DispId(01610743880)]
+        [DispId(1610743880)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCircleCenterAndPoint(
@@ -1432,7 +1432,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCircleDoublePoint
         /// </summary>
-        [DispId(01610743881)]
+        [DispId(1610743881)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCircleDoublePoint(
@@ -1452,7 +1452,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddCircleTriplePoint
         /// </summary>
-        [DispId(01610743882)]
+        [DispId(1610743882)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddCircleTriplePoint(
@@ -1478,7 +1478,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddEllipse
         /// </summary>
-        [DispId(01610743883)]
+        [DispId(1610743883)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddEllipse(
@@ -1498,7 +1498,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddEllipseRotatedEllipse
         /// </summary>
-        [DispId(01610743884)]
+        [DispId(1610743884)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddEllipseRotatedEllipse(
@@ -1524,7 +1524,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddEllipseFixedRatio
         /// </summary>
-        [DispId(01610743885)]
+        [DispId(1610743885)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddEllipseFixedRatio(
@@ -1546,7 +1546,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcCenterAndPoint
         /// </summary>
-        [DispId(01610743886)]
+        [DispId(1610743886)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcCenterAndPoint(
@@ -1570,7 +1570,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcDoublePoint
         /// </summary>
-        [DispId(01610743887)]
+        [DispId(1610743887)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcDoublePoint(
@@ -1594,7 +1594,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcTriplePoint
         /// </summary>
-        [DispId(01610743888)]
+        [DispId(1610743888)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcTriplePoint(
@@ -1620,7 +1620,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcElliptical
         /// </summary>
-        [DispId(01610743889)]
+        [DispId(1610743889)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcElliptical(
@@ -1644,7 +1644,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcRotatedElliptical
         /// </summary>
-        [DispId(01610743890)]
+        [DispId(1610743890)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcRotatedElliptical(
@@ -1674,7 +1674,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddArcEllipticalFixedRatio
         /// </summary>
-        [DispId(01610743891)]
+        [DispId(1610743891)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddArcEllipticalFixedRatio(
@@ -1700,7 +1700,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddText
         /// </summary>
-        [DispId(01610743892)]
+        [DispId(1610743892)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddText(
@@ -1736,7 +1736,7 @@ namespace ZENVANIX {
         /// Function CreateBlock
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743893)]
+        [DispId(1610743893)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Block CreateBlock(
@@ -1774,7 +1774,7 @@ namespace ZENVANIX {
         /// Function AddBlockInsertion
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743894)]
+        [DispId(1610743894)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddBlockInsertion(
@@ -1813,7 +1813,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddGroup
         /// </summary>
-        [DispId(01610743895)]
+        [DispId(1610743895)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1831,7 +1831,7 @@ namespace ZENVANIX {
         /// Function Explode
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743896)]
+        [DispId(1610743896)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet Explode();
@@ -1839,7 +1839,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function LinearCopyAbsolute
         /// </summary>
-        [DispId(01610743897)]
+        [DispId(1610743897)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1877,7 +1877,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function LinearCopyRelative
         /// </summary>
-        [DispId(01610743898)]
+        [DispId(1610743898)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -1904,7 +1904,7 @@ namespace ZENVANIX {
         /// Function LinearCopyAngle
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743899)]
+        [DispId(1610743899)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet LinearCopyAngle(
@@ -1944,7 +1944,7 @@ namespace ZENVANIX {
         /// Function RadialCopyAbsolute
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743900)]
+        [DispId(1610743900)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet RadialCopyAbsolute(
@@ -1992,7 +1992,7 @@ namespace ZENVANIX {
         /// Function RadialCopyAngle
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743901)]
+        [DispId(1610743901)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet RadialCopyAngle(
@@ -2038,7 +2038,7 @@ namespace ZENVANIX {
         /// Function ArrayCopyAbsolute
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743902)]
+        [DispId(1610743902)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet ArrayCopyAbsolute(
@@ -2082,7 +2082,7 @@ namespace ZENVANIX {
         /// Function ArrayCopyRelative
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743903)]
+        [DispId(1610743903)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet ArrayCopyRelative(
@@ -2112,7 +2112,7 @@ namespace ZENVANIX {
         /// Function MirrorCopyLine
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743904)]
+        [DispId(1610743904)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet MirrorCopyLine(
@@ -2146,7 +2146,7 @@ namespace ZENVANIX {
         /// Function MirrorCopyAngle
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743905)]
+        [DispId(1610743905)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet MirrorCopyAngle(
@@ -2187,7 +2187,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Scale
         /// </summary>
-        [DispId(01610743906)]
+        [DispId(1610743906)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2214,7 +2214,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function RotateAxis
         /// </summary>
-        [DispId(01610743907)]
+        [DispId(1610743907)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2249,7 +2249,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function RotateAbsolute
         /// </summary>
-        [DispId(01610743908)]
+        [DispId(1610743908)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2289,7 +2289,7 @@ namespace ZENVANIX {
         /// Function MoveAbsolute
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743909)]
+        [DispId(1610743909)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMatrix MoveAbsolute(
@@ -2315,7 +2315,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function MoveRelative
         /// </summary>
-        [DispId(01610743910)]
+        [DispId(1610743910)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2330,7 +2330,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Void Transform
         /// </summary>
-        [DispId(01610743911)]
+        [DispId(1610743911)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Transform(
@@ -2342,7 +2342,7 @@ namespace ZENVANIX {
         /// Void Align
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743912)]
+        [DispId(1610743912)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Align([In()]
         VelrilinAlignType AlignType);
@@ -2350,7 +2350,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Void AlignAlongLine
         /// </summary>
-        [DispId(01610743913)]
+        [DispId(1610743913)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AlignAlongLine([In()]
@@ -2365,7 +2365,7 @@ namespace ZENVANIX {
         /// Function _FindIndex
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
-        [DispId(01610743914)]
+        [DispId(1610743914)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int _FindIndex([In()]
         int g);
@@ -2373,7 +2373,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function QuerySet
         /// </summary>
-        [DispId(01610743915)]
+        [DispId(1610743915)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet QuerySet([In()]
@@ -2384,7 +2384,7 @@ namespace ZENVANIX {
         /// Function AddPolys
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743916)]
+        [DispId(1610743916)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet AddPolys([In()]
@@ -2395,7 +2395,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Void CreateDragOutline
         /// </summary>
-        [DispId(01610743917)]
+        [DispId(1610743917)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CreateDragOutline([In()]
@@ -2407,7 +2407,7 @@ namespace ZENVANIX {
         /// Function AddPolylines
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743918)]
+        [DispId(1610743918)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GraphicSet AddPolylines([In()]
@@ -2420,7 +2420,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function GraphicFromID
         /// </summary>
-        [DispId(01610743919)]
+        [DispId(1610743919)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic GraphicFromID([In()]
@@ -2429,7 +2429,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddAttributeDefinition
         /// </summary>
-        [DispId(01610743920)]
+        [DispId(1610743920)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGraphic AddAttributeDefinition(
@@ -2476,7 +2476,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property BrushStyle
         /// </summary>
-        [DispId(01610743921)]
+        [DispId(1610743921)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2485,7 +2485,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property BrushStyle
         /// </summary>
-        [DispId(01610743921)]
+        [DispId(1610743921)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         void set_BrushStyle([In()]
@@ -2495,19 +2495,19 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property
         /// </summary>
-        [DispId(01610743923)]
+        [DispId(1610743923)]
         [ComAliasName("ZENVANIX.VELRILIN_COLOR")]
         int Color {
             // Color uses the VELRILIN_COLOR alias, which crosses as an int. Its packing is defined
             // by the native side. The getter and setter share one DispId, as COM property get/put
             // pairs do.
-            [DispId(01610743923)]
+            [DispId(1610743923)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("ZENVANIX.VELRILIN_COLOR")]
             get;
             // Assigning from managed code goes through the property-put for this same DispId. The
             // int is handed over as is, with no range check in this declaration.
-            [DispId(01610743923)]
+            [DispId(1610743923)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: ComAliasName("ZENVANIX.VELRILIN_COLOR")]
@@ -2517,19 +2517,19 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property
         /// </summary>
-        [DispId(01610743925)]
+        [DispId(1610743925)]
         [ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Editable {
             // The bool carries the VELRILIN_BOOL alias. In a COM interface, a bool marshals by
             // default as a VARIANT_BOOL, where true is -1 and false is 0.
-            [DispId(01610743925)]
+            [DispId(1610743925)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
             get;
             // The setter takes a managed bool. The interop layer converts it to the native boolean
             // form, so callers should not pass integers through late binding expecting other
             // values to count as true.
-            [DispId(01610743925)]
+            [DispId(1610743925)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
@@ -2539,18 +2539,18 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property
         /// </summary>
-        [DispId(01610743927)]
+        [DispId(1610743927)]
         [ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Frozen {
             // Frozen is a VELRILIN_BOOL property with the same get/put DispId pairing as Editable.
             // Its get and put must keep sharing this number.
-            [DispId(01610743927)]
+            [DispId(1610743927)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
             get;
             // The put accessor is bound by this shared DispId. A change here must be mirrored on
             // the getter.
-            [DispId(01610743927)]
+            [DispId(1610743927)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
@@ -2560,11 +2560,11 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property
         /// </summary>
-        [DispId(01610743929)]
+        [DispId(1610743929)]
         int Index {
             // Index is read-only here; no setter is declared. It is an int returned straight from
             // the native side.
-            [DispId(01610743929)]
+            [DispId(1610743929)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -2572,7 +2572,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property LineStyle
         /// </summary>
-        [DispId(01610743930)]
+        [DispId(1610743930)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2581,7 +2581,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property LineStyle
         /// </summary>
-        [DispId(01610743930)]
+        [DispId(1610743930)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         void set_LineStyle([In()]
@@ -2591,17 +2591,17 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property
         /// </summary>
-        [DispId(01610743932)]
+        [DispId(1610743932)]
         string Name {
             // The name crosses as a BSTR in both directions. The marshaler allocates and frees the
             // native string, so callers only see a managed string.
-            [DispId(01610743932)]
+            [DispId(1610743932)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             // The setter passes the managed string as a BSTR. Any uniqueness or validity rule for
             // layer names is enforced natively, not in this declaration.
-            [DispId(01610743932)]
+            [DispId(1610743932)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -2611,12 +2611,12 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property
         /// </summary>
-        [DispId(01610743934)]
+        [DispId(1610743934)]
         Properties Properties {
             // The TypeLibFunc value combines the restricted and hidden flags. The getter is
             // left out of browsing, but its slot and DispId must stay as declared.
             [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-            [DispId(01610743934)]
+            [DispId(1610743934)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -2626,7 +2626,7 @@ namespace ZENVANIX {
         /// Read Property Style
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743935)]
+        [DispId(1610743935)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2636,7 +2636,7 @@ namespace ZENVANIX {
         /// Write Property Style
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
-        [DispId(01610743935)]
+        [DispId(1610743935)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         void set_Style([In()]
@@ -2646,17 +2646,17 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property
         /// </summary>
-        [DispId(01610743937)]
+        [DispId(1610743937)]
         [ComAliasName("ZENVANIX.VELRILIN_BOOL")]
         bool Visible {
             // Visible follows the same boolean alias and marshaling as Editable and Frozen.
-            [DispId(01610743937)]
+            [DispId(1610743937)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
             get;
             // Setting Visible goes through the shared DispId's put entry. The getter and setter
             // must keep the same number.
-            [DispId(01610743937)]
+            [DispId(1610743937)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             [param: ComAliasName("ZENVANIX.VELRILIN_BOOL")]
@@ -2666,15 +2666,15 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property
         /// </summary>
-        [DispId(01610743939)]
+        [DispId(1610743939)]
         int ZOrder {
             // ZOrder is a plain int property with a get/put pair on one DispId.
-            [DispId(01610743939)]
+            [DispId(1610743939)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             // The setter sends the int unchanged. Any clamping or reordering of other layers is
             // done by the native side.
-            [DispId(01610743939)]
+            [DispId(1610743939)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -2683,12 +2683,12 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property
         /// </summary>
-        [DispId(01610743941)]
+        [DispId(1610743941)]
         int _TableEntryID {
             // FRestricted marks this getter as restricted in the type library. It
             // keeps its vtable slot, and removing it would shift every member declared after it.
             [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
-            [DispId(01610743941)]
+            [DispId(1610743941)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -2696,14 +2696,14 @@ namespace ZENVANIX {
         /// <summary>
         /// Function Delete
         /// </summary>
-        [DispId(01610743942)]
+        [DispId(1610743942)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();
         
         /// <summary>
         /// Function Duplicate
         /// </summary>
-        [DispId(01610743943)]
+        [DispId(1610743943)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -2715,15 +2715,15 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property
         /// </summary>
-        [DispId(01610743944)]
+        [DispId(1610743944)]
         double Width {
             // Width is a double with a get/put pair sharing one DispId.
-            [DispId(01610743944)]
+            [DispId(1610743944)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             // The value is passed through unchanged. The units and valid range are set by the
             // native side.
-            [DispId(01610743944)]
+            [DispId(1610743944)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -2732,7 +2732,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Read Property PrintStyle
         /// </summary>
-        [DispId(01610743946)]
+        [DispId(1610743946)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -2741,7 +2741,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Write Property PrintStyle
         /// </summary>
-        [DispId(01610743946)]
+        [DispId(1610743946)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         void set_PrintStyle([In()]
@@ -2751,7 +2751,7 @@ namespace ZENVANIX {
         /// <summary>
         /// Function AddRegion
         /// </summary>
-        [DispId(01610743948)]
+        [DispId(1610743948)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
