@@ -51,8 +51,7 @@ namespace GarXfaceUI.My
                 [DebuggerHidden()]
                 get
                 {
-                    T objectMember;
-                    objectMember = m_Context.Value;
+                    T objectMember = m_Context.Value;
                     if (objectMember == null)
                     {
                         objectMember = new T();
